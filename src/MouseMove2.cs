@@ -1,0 +1,59 @@
+using UnityEngine;
+
+/// <summary>
+/// Moves the object towards a tapped or clicked floor point while StartScript.Speed is 2, keeping
+/// its starting height.
+/// </summary>
+public class MouseMove2 : MonoBehaviour
+{
+    private Rigidbody rb;
+	private bool flag = false;//flag the touch on screen
+	private Vector3 endPoint;//pick up point from screen
+	private float yAxis;
+    // Start is called before the first frame update
+    public void Start()
+    {
+        rb = GetComponent<Rigidbody>();
+		yAxis = gameObject.transform.position.y;
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+		if(StartScript.Speed == 2){
+		// The single touch or left click starts a new target; touch takes priority over the mouse
+		// position below.
+		if (Input.touchCount > 0 && Input.GetTouch(0).phase == TouchPhase.Began || Input.GetMouseButtonDown(0))
+                {
+                    RaycastHit hit;
+                    Vector3 screenPoint = Input.touchCount > 0 ? (Vector3)Input.GetTouch(0).position : Input.mousePosition;
+                    Ray ray = Camera.main.ScreenPointToRay(screenPoint);
+                    if (Physics.Raycast(ray, out hit))
+                    {
+                        flag = true;
+                        endPoint = hit.point;
+						// The height is reset to the starting y so the object slides along the
+						// floor rather than to the hit surface point.
+						endPoint.y = yAxis;
+						Debug.Log(endPoint);
+                    }
+                }
+                if(flag == true){
+					// Compares distances from the world origin, not positions, so arrival is also
+					// reported at any point the same distance from the origin as the target.
+					if(!Mathf.Approximately(gameObject.transform.position.magnitude, endPoint.magnitude)){
+                    // The step fraction is 1/(5×distance): at 10 units away it moves 2%, at 0.2
+                    // units away the fraction reaches 1 and it snaps onto the target.
+                    gameObject.transform.position = Vector3.Lerp(gameObject.transform.position, endPoint, (1/(5*Vector3.Distance(gameObject.transform.position, endPoint))));
+                    return;
+					}
+                }
+                if(flag == true){
+                   if(Mathf.Approximately(gameObject.transform.position.magnitude, endPoint.magnitude)){	
+						flag = false;
+						Debug.Log("I am here");
+                    }
+				}
+		}
+	}
+}

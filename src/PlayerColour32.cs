@@ -1,0 +1,110 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+/// <summary>
+/// Moves the ball through yellow, then cyan, then magenta. No paired rotator in these files sets
+/// those colours.
+/// </summary>
+public class PlayerColour32 : MonoBehaviour {
+
+	public Text timeText;
+	Renderer rend;
+	public Image img;
+
+	GameObject p1;
+	GameObject p2;
+	GameObject p3;
+	GameObject p4;
+	GameObject p5;
+	GameObject p6;
+	GameObject p7;
+	GameObject p8;
+	GameObject p9;
+	GameObject p10;
+	GameObject p11;
+	GameObject p12;
+	GameObject p13;
+	GameObject p14;
+	GameObject p15;
+	GameObject p16;
+
+	// Use this for initialization
+	void Start () {
+		rend = GetComponent<Renderer> ();
+		rend.enabled = true;
+		// The pickups are checked against Color.yellow. They must use these exact built-in
+		// constants for a step to be blocked.
+		rend.material.color = Color.yellow; 
+		img.color = Color.cyan;
+
+		// A missing name leaves a null field, and every Update then throws.
+		p1 = GameObject.Find ("PickUp");
+		p2 = GameObject.Find ("PickUp1");
+		p3 = GameObject.Find ("PickUp2");
+		p4 = GameObject.Find ("PickUp3");
+		p5 = GameObject.Find ("PickUp4");
+		p6 = GameObject.Find ("PickUp5");
+		p7 = GameObject.Find ("PickUp6");
+		p8 = GameObject.Find ("PickUp7");
+		p9 = GameObject.Find ("PickUp8");
+		p10 = GameObject.Find ("PickUp9");
+		p11 = GameObject.Find ("PickUp10");
+		p12 = GameObject.Find ("PickUp11");
+		p13 = GameObject.Find ("PickUp12");
+		p14 = GameObject.Find ("PickUp13");
+		p15 = GameObject.Find ("PickUp14");
+		p16 = GameObject.Find ("PickUp15");
+	
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		// The step is taken only when none of the sixteen pickups is yellow.
+		if (p1.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != Color.yellow && 
+		    p2.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != Color.yellow &&
+		    p3.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != Color.yellow &&
+		    p4.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != Color.yellow &&
+		    p5.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != Color.yellow &&
+		    p6.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != Color.yellow &&
+		    p7.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != Color.yellow &&
+		    p8.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != Color.yellow &&
+		    p9.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != Color.yellow &&
+		    p10.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != Color.yellow &&
+		    p11.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != Color.yellow &&
+		    p12.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != Color.yellow &&
+		    p13.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != Color.yellow &&
+		    p14.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != Color.yellow &&
+		    p15.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != Color.yellow &&
+		    p16.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != Color.yellow) {
+
+					rend.material.color = Color.cyan; 
+					// The swatch shows magenta, the final colour of this cycle.
+					img.color = Color.magenta;
+				}
+
+		// Both checks run every frame, so yellow can reach magenta in one frame when no cyan
+		// pickups remain.
+		if (p1.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != Color.cyan && 
+		    p2.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != Color.cyan &&
+		    p3.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != Color.cyan &&
+		    p4.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != Color.cyan &&
+		    p5.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != Color.cyan &&
+		    p6.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != Color.cyan &&
+		    p7.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != Color.cyan &&
+		    p8.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != Color.cyan &&
+		    p9.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != Color.cyan &&
+		    p10.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != Color.cyan &&
+		    p11.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != Color.cyan &&
+		    p12.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != Color.cyan &&
+		    p13.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != Color.cyan &&
+		    p14.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != Color.cyan &&
+		    p15.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != Color.cyan &&
+		    p16.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != Color.cyan) {
+			    rend.material.color = Color.magenta;
+				// Magenta is the last step, and the swatch is cleared to show that no further
+				// colour follows.
+				img.color = Color.clear; 
+			}
+	}
+	
+}
