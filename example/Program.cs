@@ -28,7 +28,7 @@ GameObject player = GameObject.Find("Player");
 while (Scene() == "Level1")
 {
     Color ball = player.GetComponent<Renderer>().material.color;
-    GameObject pickUp = PickUps().First(p => Colour(p) == ball);
+    GameObject pickUp = Scenes.PickUps().First(p => Colour(p) == ball);
     player.SendMessage("OnTriggerEnter", pickUp.GetComponent<Collider>());
     Console.WriteLine($"  ball {ball} takes {pickUp.name}: {Find<Text>("CountText").text}");
     Engine.Frame();
@@ -49,9 +49,6 @@ static T Find<T>(string name) => GameObject.Find(name).GetComponent<T>();
 
 static Color Colour(GameObject o) => o.GetComponent<Renderer>().material.color;
 
-static GameObject[] PickUps() => Enumerable.Range(0, 16)
-    .Select(i => GameObject.Find(i == 0 ? "PickUp" : "PickUp" + i)).Where(p => p != null).ToArray();
-
 static void StartRun()
 {
     Scenes.Click("StartButton");
@@ -63,7 +60,7 @@ static void StartRun()
 static void Die()
 {
     GameObject player = GameObject.Find("Player");
-    GameObject pickUp = PickUps().First(p => Colour(p) != Colour(player));
+    GameObject pickUp = Scenes.PickUps().First(p => Colour(p) != Colour(player));
     player.SendMessage("OnTriggerEnter", pickUp.GetComponent<Collider>());
     Console.WriteLine($"Touch {pickUp.name} of another colour: ball gone {GameObject.Find("Player") == null}, speed {StartScript.Speed}");
     float touched = Time.time;

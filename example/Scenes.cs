@@ -127,6 +127,10 @@ public static class Scenes
             Engine.Frame();
     }
 
+    /// <summary>The level's pickups that are still active.</summary>
+    public static GameObject[] PickUps() => Enumerable.Range(0, 16)
+        .Select(i => GameObject.Find(i == 0 ? "PickUp" : "PickUp" + i)).Where(p => p != null).ToArray();
+
     /// <summary>Clicks the button on the active object of that name.</summary>
     public static void Click(string button) => GameObject.Find(button).GetComponent<Button>().Click();
 

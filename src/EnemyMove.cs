@@ -14,10 +14,10 @@ public class EnemyMove : MonoBehaviour
     {
         if (StartScript.Speed > 0)
         {
-            // PingPong runs 0 to 2 and back, but Lerp clamps at 1. With speed 1 the enemy travels
-            // for 1 s, rests at Pos2 for 2 s, then returns in 1 s. Position comes from Time.time,
-            // so after Speed has been 0 the enemy jumps to where the clock puts it.
-            transform.position = Vector3.Lerp(Pos1, Pos2, Mathf.PingPong(Time.time * speed, 2.0f));
+            // PingPong runs 0 to 1 and back: with speed 1 the enemy travels to Pos2 in 1 s and
+            // returns in 1 s. Position comes from Time.time, so after Speed has been 0 the enemy
+            // jumps to where the clock puts it.
+            transform.position = Vector3.Lerp(Pos1, Pos2, Mathf.PingPong(Time.time * speed, 1.0f));
         }
     }
 }

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// Moves the object towards a tapped or clicked floor point while StartScript.Speed is 2, keeping
+/// Moves the object towards a tapped or clicked floor point while StartScript.Speed is positive, keeping
 /// its starting height.
 /// </summary>
 public class MouseMove2 : MonoBehaviour
@@ -20,7 +20,7 @@ public class MouseMove2 : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-		if(StartScript.Speed == 2){
+		if(StartScript.Speed > 0){
 		// The single touch or left click starts a new target; touch takes priority over the mouse
 		// position below.
 		if (Input.touchCount > 0 && Input.GetTouch(0).phase == TouchPhase.Began || Input.GetMouseButtonDown(0))

@@ -35,8 +35,7 @@ public class PlayerColour4 : MonoBehaviour
         // Alpha here is 1 out of 255. The exact 143, 0, 254, 1 is compared in Update and set by
         // Rotator4, so all three places must keep the same bytes.
         rend.material.color = new Color32(143, 0, 254, 1);
-        // The swatch begins white, not green, and it stays white after the first switch.
-        img.color = Color.white;
+        img.color = new Color32(166, 254, 50, 100);
         // The pickups must be active and named PickUp through PickUp15 before Start runs, or the
         // lookup returns null and Update fails on the first access.
         p1 = GameObject.Find("PickUp");

@@ -10,6 +10,8 @@ public abstract class GameTest
     protected GameTest()
     {
         Engine.Reset();
+        // Pickup colours are random: a fixed seed makes each run the same.
+        Random.InitState(1);
         StartScript.Speed = 0;
         GroundManager.GroundNumber = 0;
         GroundManager1.GroundNumber = 0;

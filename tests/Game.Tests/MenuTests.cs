@@ -1,4 +1,7 @@
+using System.Linq;
 using UnityEngine;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
 using Xunit;
 
 public class MenuTests : GameTest
@@ -28,5 +31,92 @@ public class MenuTests : GameTest
         Assert.Equal(-1080, container.anchoredPosition3D.x, 2);
         Scenes.Frames(300);
         Assert.Equal(0, container.anchoredPosition3D.x, 2);
+    }
+
+    [Fact]
+    public void PlayLoadsLevel1WithoutASavedLevelElseTheSavedOneAndSaveLoadStays()
+    {
+        Scenes.Load("Menu");
+        Scenes.Click("PlayButton");
+        Engine.Frame();
+        Assert.Equal("Level1", SceneManager.GetActiveScene().name);
+        Assert.NotNull(GameObject.Find("SaveLoad"));
+
+        PlayerPrefs.SetInt("saveLevel", 7);
+        Scenes.Load("Menu");
+        Scenes.Click("PlayButton");
+        Engine.Frame();
+        Assert.Equal(7, SceneManager.GetActiveScene().buildIndex);
+    }
+
+    [Fact]
+    public void LevelButtonsOpenUpToTheSavedLevelAndLoadTheirLevel()
+    {
+        PlayerPrefs.SetInt("saveLevel", 4);
+        Scenes.Load("Menu");
+        for (int n = 2; n <= Scenes.Levels; n++)
+            Assert.Equal(n <= 4, Find<Button>("Level" + n + "Button").interactable);
+
+        Scenes.Click("Level5Button");
+        Engine.Frame();
+        Assert.Equal("Menu", SceneManager.GetActiveScene().name);
+
+        Scenes.Click("Level3Button");
+        Engine.Frame();
+        Assert.Equal(3, SceneManager.GetActiveScene().buildIndex);
+    }
+
+    [Fact]
+    public void GroundButtonsUnlockEveryFiveLevels()
+    {
+        PlayerPrefs.SetInt("saveLevel", 12);
+        Scenes.Load("Menu");
+        Assert.Equal(new[] { true, true, false, false, false, false, false, false, false }, GroundButtonsOpen());
+
+        PlayerPrefs.SetInt("saveLevel", 46);
+        Scenes.Load("Menu");
+        Assert.All(GroundButtonsOpen(), Assert.True);
+    }
+
+    static bool[] GroundButtonsOpen()
+    {
+        var grounds = Find<GroundController1>("GroundController1");
+        return new[] { grounds.ground2, grounds.ground3, grounds.ground4, grounds.ground5, grounds.ground6,
+            grounds.ground7, grounds.ground8, grounds.ground9, grounds.ground10 }.Select(b => b.interactable).ToArray();
+    }
+
+    [Fact]
+    public void AGroundButtonIsSavedAndTheShopPreviewShowsIt()
+    {
+        PlayerPrefs.SetInt("saveLevel", 16);
+        Scenes.Load("Menu");
+        Texture[] textures = Find<GroundActive>("Ground").textures;
+        Renderer preview = Find<Renderer>("Ground");
+        Assert.Same(textures[0], preview.material.mainTexture);
+
+        Scenes.Click("Ground4Button");
+        Assert.Equal(4, PlayerPrefs.GetInt("GroundLevel"));
+        Engine.Frame();
+        Assert.Same(textures[3], preview.material.mainTexture);
+    }
+
+    [Fact]
+    public void TheLowestToggleOnPicksTheGroundThatTheNextLevelShows()
+    {
+        Scenes.Load("Menu");
+        Find<Toggle>("Toggle3").isOn = true;
+        Find<Toggle>("Toggle7").isOn = true;
+        Assert.Equal(3, GroundManager.GroundNumber);
+        Assert.True(Find<Toggle>("Toggle3").isOn);
+        Assert.False(Find<Toggle>("Toggle7").isOn);
+        Find<Toggle>("Toggle3").isOn = false;
+        Assert.Equal(3, GroundManager.GroundNumber);
+
+        Scenes.Load("Level1");
+        Assert.Same(Find<GroundController>("Ground").textures[2], Find<Renderer>("Ground").material.mainTexture);
+
+        GroundManager.GroundNumber = 25;
+        Scenes.Load("Level2");
+        Assert.Same(Find<GroundController>("Ground").textures[0], Find<Renderer>("Ground").material.mainTexture);
     }
 }

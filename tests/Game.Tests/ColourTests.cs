@@ -1,0 +1,35 @@
+using System.Linq;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+public class ColourTests : GameTest
+{
+    [Fact]
+    public void EachLevelColoursItsPickUpsFromItsPaletteAndStepsTheBallThroughIt()
+    {
+        for (int level = 1; level <= Scenes.Levels; level++)
+        {
+            Color[] palette = Palettes.Of[level];
+            // With this seed every colour of a palette shows among the 16 pickups.
+            Random.InitState(1);
+            Scenes.Load("Level" + level);
+            GameObject[] pickUps = Scenes.PickUps();
+            Assert.All(pickUps, p => Assert.Contains(LevelTests.Colour(p), palette));
+            Assert.All(pickUps, p => Assert.NotEqual(Quaternion.identity, p.transform.rotation));
+            GameObject player = GameObject.Find("Player");
+            Image swatch = Find<Image>("Img");
+            Assert.Equal((level, palette[0]), (level, LevelTests.Colour(player)));
+            Assert.Equal((level, palette[1]), (level, swatch.color));
+
+            LevelTests.ColourInTurn(palette);
+            foreach (GameObject pickUp in pickUps.Where(p => LevelTests.Colour(p) == palette[0]))
+            {
+                player.SendMessage("OnTriggerEnter", pickUp.GetComponent<Collider>());
+                Engine.Frame();
+            }
+            Assert.Equal((level, palette[1]), (level, LevelTests.Colour(player)));
+            Assert.Equal((level, palette[2]), (level, swatch.color));
+        }
+    }
+}
