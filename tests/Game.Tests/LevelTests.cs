@@ -120,7 +120,7 @@ public class LevelTests : GameTest
         Assert.False(first.activeSelf);
         Assert.Equal(Color.white, Colour(first));
 
-        CollectAll(player);
+        Assert.Equal(15, CollectAll(player));
         Assert.Equal(level + 1, SceneManager.GetActiveScene().buildIndex);
         Assert.Equal(level + 1, PlayerPrefs.GetInt("saveLevel"));
         Assert.Equal(1, Advertisement.shows);
@@ -171,16 +171,18 @@ public class LevelTests : GameTest
             pickUps[i].GetComponent<Renderer>().material.color = palette[i % palette.Length];
     }
 
-    /// <summary>Collects the pickups in the ball's colour order, a frame between, until the scene changes.</summary>
-    static void CollectAll(GameObject player)
+    /// <summary>Collects the pickups in the ball's colour order, a frame between, until the scene changes; how many.</summary>
+    static int CollectAll(GameObject player)
     {
         string level = SceneManager.GetActiveScene().name;
-        while (SceneManager.GetActiveScene().name == level)
+        int collected = 0;
+        for (; SceneManager.GetActiveScene().name == level; collected++)
         {
             GameObject pickUp = Scenes.PickUps().First(p => Colour(p) == Colour(player));
             player.SendMessage("OnTriggerEnter", pickUp.GetComponent<Collider>());
             Engine.Frame();
         }
+        return collected;
     }
 
     internal static Color Colour(GameObject o) => o.GetComponent<Renderer>().material.color;

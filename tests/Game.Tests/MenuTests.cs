@@ -69,7 +69,7 @@ public class MenuTests : GameTest
     [Fact]
     public void GroundButtonsUnlockEveryFiveLevels()
     {
-        PlayerPrefs.SetInt("saveLevel", 12);
+        PlayerPrefs.SetInt("saveLevel", 11);
         Scenes.Load("Menu");
         Assert.Equal(new[] { true, true, false, false, false, false, false, false, false }, GroundButtonsOpen());
 
