@@ -28,8 +28,8 @@ GameObject player = GameObject.Find("Player");
 while (Scene() == "Level1")
 {
     Color ball = player.GetComponent<Renderer>().material.color;
-    GameObject pickUp = Scenes.PickUps().First(p => Colour(p) == ball);
-    player.SendMessage("OnTriggerEnter", pickUp.GetComponent<Collider>());
+    GameObject pickUp = Scenes.PickUps().First(p => Scenes.Colour(p) == ball);
+    Scenes.Touch(pickUp);
     Console.WriteLine($"  ball {ball} takes {pickUp.name}: {Find<Text>("CountText").text}");
     Engine.Frame();
 }
@@ -47,21 +47,19 @@ static string Scene() => SceneManager.GetActiveScene().name;
 
 static T Find<T>(string name) => GameObject.Find(name).GetComponent<T>();
 
-static Color Colour(GameObject o) => o.GetComponent<Renderer>().material.color;
-
 static void StartRun()
 {
     Scenes.Click("StartButton");
     Engine.Frame();
     Console.WriteLine($"Start: button hidden {GameObject.Find("StartButton") == null}, speed {StartScript.Speed}, " +
-        $"ball {Colour(GameObject.Find("Player"))}, next {Find<Image>("Img").color}");
+        $"ball {Scenes.Colour(GameObject.Find("Player"))}, next {Find<Image>("Img").color}");
 }
 
 static void Die()
 {
     GameObject player = GameObject.Find("Player");
-    GameObject pickUp = Scenes.PickUps().First(p => Colour(p) != Colour(player));
-    player.SendMessage("OnTriggerEnter", pickUp.GetComponent<Collider>());
+    GameObject pickUp = Scenes.PickUps().First(p => Scenes.Colour(p) != Scenes.Colour(player));
+    Scenes.Touch(pickUp);
     Console.WriteLine($"Touch {pickUp.name} of another colour: ball gone {GameObject.Find("Player") == null}, speed {StartScript.Speed}");
     float touched = Time.time;
     while (Scene() != "Menu")

@@ -131,6 +131,12 @@ public static class Scenes
     public static GameObject[] PickUps() => Enumerable.Range(0, 16)
         .Select(i => GameObject.Find(i == 0 ? "PickUp" : "PickUp" + i)).Where(p => p != null).ToArray();
 
+    public static Color Colour(GameObject o) => o.GetComponent<Renderer>().material.color;
+
+    /// <summary>What physics sends when the ball touches the pickup: OnTriggerEnter with its collider.</summary>
+    public static void Touch(GameObject pickUp) =>
+        GameObject.Find("Player").SendMessage("OnTriggerEnter", pickUp.GetComponent<Collider>());
+
     /// <summary>Clicks the button on the active object of that name.</summary>
     public static void Click(string button) => GameObject.Find(button).GetComponent<Button>().Click();
 

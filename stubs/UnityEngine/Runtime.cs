@@ -133,8 +133,7 @@ namespace UnityEngine
             Input.EndFrame();
         }
 
-        static bool Runs(MonoBehaviour script) =>
-            script.enabled && script.gameObject.activeSelf && GameObject.scene.Contains(script.gameObject);
+        static bool Runs(MonoBehaviour script) => script.enabled && script.gameObject.activeSelf;
 
         /// <summary>Back to an empty engine: no scenes, objects, time, input, preferences or ads.</summary>
         public static void Reset()

@@ -15,20 +15,20 @@ public class ColourTests : GameTest
             Random.InitState(1);
             Scenes.Load("Level" + level);
             GameObject[] pickUps = Scenes.PickUps();
-            Assert.All(pickUps, p => Assert.Contains(LevelTests.Colour(p), palette));
+            Assert.All(pickUps, p => Assert.Contains(Scenes.Colour(p), palette));
             Assert.All(pickUps, p => Assert.NotEqual(Quaternion.identity, p.transform.rotation));
             GameObject player = GameObject.Find("Player");
             Image swatch = Find<Image>("Img");
-            Assert.Equal((level, palette[0]), (level, LevelTests.Colour(player)));
+            Assert.Equal((level, palette[0]), (level, Scenes.Colour(player)));
             Assert.Equal((level, palette[1]), (level, swatch.color));
 
             LevelTests.ColourInTurn(palette);
-            foreach (GameObject pickUp in pickUps.Where(p => LevelTests.Colour(p) == palette[0]))
+            foreach (GameObject pickUp in pickUps.Where(p => Scenes.Colour(p) == palette[0]))
             {
-                player.SendMessage("OnTriggerEnter", pickUp.GetComponent<Collider>());
+                Scenes.Touch(pickUp);
                 Engine.Frame();
             }
-            Assert.Equal((level, palette[1]), (level, LevelTests.Colour(player)));
+            Assert.Equal((level, palette[1]), (level, Scenes.Colour(player)));
             Assert.Equal((level, palette[2]), (level, swatch.color));
         }
     }

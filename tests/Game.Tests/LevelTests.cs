@@ -114,11 +114,11 @@ public class LevelTests : GameTest
     {
         PlayColoured(level);
         GameObject player = GameObject.Find("Player");
-        GameObject first = Scenes.PickUps().First(p => Colour(p) == Colour(player));
-        player.SendMessage("OnTriggerEnter", first.GetComponent<Collider>());
+        GameObject first = Scenes.PickUps().First(p => Scenes.Colour(p) == Scenes.Colour(player));
+        Scenes.Touch(first);
         Assert.Equal("Count: 1", Find<UnityEngine.UI.Text>("CountText").text);
         Assert.False(first.activeSelf);
-        Assert.Equal(Color.white, Colour(first));
+        Assert.Equal(Color.white, Scenes.Colour(first));
 
         Assert.Equal(15, CollectAll(player));
         Assert.Equal(level + 1, SceneManager.GetActiveScene().buildIndex);
@@ -143,8 +143,8 @@ public class LevelTests : GameTest
             PlayColoured(level);
             Scenes.Click("StartButton");
             GameObject player = GameObject.Find("Player");
-            GameObject other = Scenes.PickUps().First(p => Colour(p) != Colour(player));
-            player.SendMessage("OnTriggerEnter", other.GetComponent<Collider>());
+            GameObject other = Scenes.PickUps().First(p => Scenes.Colour(p) != Scenes.Colour(player));
+            Scenes.Touch(other);
             Assert.Equal(0, StartScript.Speed);
             Assert.Null(GameObject.Find("Player"));
 
@@ -178,12 +178,11 @@ public class LevelTests : GameTest
         int collected = 0;
         for (; SceneManager.GetActiveScene().name == level; collected++)
         {
-            GameObject pickUp = Scenes.PickUps().First(p => Colour(p) == Colour(player));
-            player.SendMessage("OnTriggerEnter", pickUp.GetComponent<Collider>());
+            GameObject pickUp = Scenes.PickUps().First(p => Scenes.Colour(p) == Scenes.Colour(player));
+            Scenes.Touch(pickUp);
             Engine.Frame();
         }
         return collected;
     }
 
-    internal static Color Colour(GameObject o) => o.GetComponent<Renderer>().material.color;
 }
