@@ -44,7 +44,7 @@ public class MouseMove : MonoBehaviour {
             //If you want the object to move then use a vector3.lerp to smoothly move the object to the 
             //end point, as long as the value is not approximately equal 
             if (flag)
-                if (!Mathf.Approximately(this.gameObject.transform.position.magnitude, endPoint.magnitude)) { 
+                if (!Mathf.Approximately(Vector3.Distance(this.gameObject.transform.position, endPoint), 0f)) { 
                     // The lerp factor is 1/(5 × distance). At distance 2 it moves 10% of the way.
                     // At distance 0.2 or less the factor is 1 or more, and Lerp clamps it and
                     // snaps to the end point.
@@ -55,10 +55,9 @@ public class MouseMove : MonoBehaviour {
                 }
 
 
-            // Arrival is judged by comparing distances from the world origin, not the distance to
-            // the end point.
+            // Arrival is judged by the distance to the end point.
             if (flag)
-                if (Mathf.Approximately(this.gameObject.transform.position.magnitude, endPoint.magnitude))
+                if (Mathf.Approximately(Vector3.Distance(this.gameObject.transform.position, endPoint), 0f))
                 {               
                     flag = false;
                     Debug.Log("I am here");

@@ -39,9 +39,8 @@ public class MouseMove2 : MonoBehaviour
                     }
                 }
                 if(flag == true){
-					// Compares distances from the world origin, not positions, so arrival is also
-					// reported at any point the same distance from the origin as the target.
-					if(!Mathf.Approximately(gameObject.transform.position.magnitude, endPoint.magnitude)){
+					// Arrival is judged by the distance to the target.
+					if(!Mathf.Approximately(Vector3.Distance(gameObject.transform.position, endPoint), 0f)){
                     // The step fraction is 1/(5×distance): at 10 units away it moves 2%, at 0.2
                     // units away the fraction reaches 1 and it snaps onto the target.
                     gameObject.transform.position = Vector3.Lerp(gameObject.transform.position, endPoint, (1/(5*Vector3.Distance(gameObject.transform.position, endPoint))));
@@ -49,7 +48,7 @@ public class MouseMove2 : MonoBehaviour
 					}
                 }
                 if(flag == true){
-                   if(Mathf.Approximately(gameObject.transform.position.magnitude, endPoint.magnitude)){	
+                   if(Mathf.Approximately(Vector3.Distance(gameObject.transform.position, endPoint), 0f)){	
 						flag = false;
 						Debug.Log("I am here");
                     }

@@ -72,7 +72,7 @@ public class PlayerColour : MonoBehaviour {
 		}
 		// This check runs after the yellow one in the same frame, so when neither yellow nor green
 		// pickups remain the player ends up red, not green.
-		if (p1.gameObject.GetComponent<Renderer>().material.GetColor ("_Color") != Color.green && p2.gameObject.GetComponent<Renderer>().material.GetColor ("_Color") != Color.green && p3.gameObject.GetComponent<Renderer>().material.GetColor ("_Color") != Color.green
+		if (rend.material.color == Color.green && p1.gameObject.GetComponent<Renderer>().material.GetColor ("_Color") != Color.green && p2.gameObject.GetComponent<Renderer>().material.GetColor ("_Color") != Color.green && p3.gameObject.GetComponent<Renderer>().material.GetColor ("_Color") != Color.green
 			&& p4.gameObject.GetComponent<Renderer>().material.GetColor ("_Color") != Color.green && p5.gameObject.GetComponent<Renderer>().material.GetColor ("_Color") != Color.green && p6.gameObject.GetComponent<Renderer>().material.GetColor ("_Color") != Color.green
 			&& p7.gameObject.GetComponent<Renderer>().material.GetColor ("_Color") != Color.green && p8.gameObject.GetComponent<Renderer>().material.GetColor ("_Color") != Color.green && p9.gameObject.GetComponent<Renderer>().material.GetColor ("_Color") != Color.green
 			&& p10.gameObject.GetComponent<Renderer>().material.GetColor ("_Color") != Color.green && p11.gameObject.GetComponent<Renderer>().material.GetColor ("_Color") != Color.green && p12.gameObject.GetComponent<Renderer>().material.GetColor ("_Color") != Color.green

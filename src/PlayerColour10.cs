@@ -99,9 +99,9 @@ public class PlayerColour10 : MonoBehaviour {
         
 
 
-        // This runs every frame after the first test and independently of it. When neither green
+        // This runs every frame after the first test, once the ball is grey. When neither green
         // nor grey pickups remain, this later write wins and the player ends on purple.
-        if (p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.grey &&
+        if (rend.material.color == Color.grey && p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.grey &&
             p2.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.grey &&
             p3.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.grey &&
             p4.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.grey &&

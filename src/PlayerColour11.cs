@@ -95,9 +95,9 @@ public class PlayerColour11 : MonoBehaviour {
 
 
 
-        // This runs every frame after the first test and independently of it. When neither green
+        // This runs every frame after the first test, once the ball is yellow. When neither green
         // nor yellow pickups remain, this later write wins and the player ends on red.
-        if (p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.yellow &&
+        if (rend.material.color == Color.yellow && p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.yellow &&
             p2.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.yellow &&
             p3.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.yellow &&
             p4.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.yellow &&

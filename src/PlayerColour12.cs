@@ -95,9 +95,9 @@ public class PlayerColour12 : MonoBehaviour {
 
 
 
-        // This runs every frame after the first test and independently of it. When neither yellow
+        // This runs every frame after the first test, once the ball is cyan. When neither yellow
         // nor cyan pickups remain, this later write wins and the player ends on magenta.
-        if (p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.cyan &&
+        if (rend.material.color == Color.cyan && p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.cyan &&
             p2.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.cyan &&
             p3.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.cyan &&
             p4.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.cyan &&

@@ -27,9 +27,9 @@ public class PlayerColour13 : MonoBehaviour
 		rend = GetComponent<Renderer>();
 		rend.enabled = true;
 		rend.material.color = Color.magenta;
-		// The hint shows the colour that comes next. The alpha byte 1 becomes 1/255 as a float,
-		// about 0.004.
-		img.color = new Color32 (254, 161, 0, 1);
+		// The hint shows the colour that comes next, opaque: the palette's alpha byte 1 would make
+		// it all but invisible.
+		img.color = new Color32 (254, 161, 0, 255);
 
 		p1 = GameObject.Find ("PickUp");
 		p2 = GameObject.Find ("PickUp1");
@@ -64,7 +64,7 @@ public class PlayerColour13 : MonoBehaviour
 
 		// Once this holds, the object takes the last colour and the hint is hidden. The assignment
 		// repeats each frame while the condition stays true.
-		if (p1.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != new Color32(254, 161, 0, 1) && p2.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != new Color32(254, 161, 0, 1) && p3.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != new Color32(254, 161, 0, 1) && p4.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != new Color32(254, 161, 0, 1) && p5.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != new Color32(254, 161, 0, 1) && p6.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != new Color32(254, 161, 0, 1) && p7.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != new Color32(254, 161, 0, 1)&& p8.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != new Color32(254, 161, 0, 1)&& p9.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != new Color32(254, 161, 0, 1)&& p10.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != new Color32(254, 161, 0, 1)&& p11.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != new Color32(254, 161, 0, 1)&& p12.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != new Color32(254, 161, 0, 1)&& p13.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != new Color32(254, 161, 0, 1)&& p14.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != new Color32(254, 161, 0, 1)&& p15.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != new Color32(254, 161, 0, 1)&& p16.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != new Color32(254, 161, 0, 1)) 
+		if (rend.material.color == new Color32(254, 161, 0, 1) && p1.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != new Color32(254, 161, 0, 1) && p2.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != new Color32(254, 161, 0, 1) && p3.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != new Color32(254, 161, 0, 1) && p4.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != new Color32(254, 161, 0, 1) && p5.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != new Color32(254, 161, 0, 1) && p6.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != new Color32(254, 161, 0, 1) && p7.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != new Color32(254, 161, 0, 1)&& p8.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != new Color32(254, 161, 0, 1)&& p9.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != new Color32(254, 161, 0, 1)&& p10.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != new Color32(254, 161, 0, 1)&& p11.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != new Color32(254, 161, 0, 1)&& p12.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != new Color32(254, 161, 0, 1)&& p13.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != new Color32(254, 161, 0, 1)&& p14.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != new Color32(254, 161, 0, 1)&& p15.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != new Color32(254, 161, 0, 1)&& p16.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != new Color32(254, 161, 0, 1)) 
 		{
 			rend.material.color = new Color32 (166, 254, 50, 100);
 			img.color = Color.clear;

@@ -79,7 +79,7 @@ public class PlayerColour17 : MonoBehaviour
 		}
 
 		// When no pickup is orange any more the player box cube & image change colour again
-		if (p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(190, 80, 25, 255) && 
+		if (rend.material.color == new Color32(190, 80, 25, 255) && p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(190, 80, 25, 255) && 
 			p2.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(190, 80, 25, 255) &&
 			p3.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(190, 80, 25, 255) &&
 			p4.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(190, 80, 25, 255) &&

@@ -25,9 +25,9 @@ public class PlayerColour18 : MonoBehaviour
 		rend.enabled = true;
 		rend.material.color = Color.red;
 
-		// The hint starts with the green Rotator18 assigns, including its alpha of 1. Update
-		// compares this exact Color32 against the pickups, so every channel has to match.
-		img.color = new Color32(50, 140, 20, 1);
+		// The hint starts with the green Rotator18 assigns, but opaque: its alpha of 1 would make
+		// the hint all but invisible. Update compares the pickups against the exact Color32.
+		img.color = new Color32(50, 140, 20, 255);
 
         // Assigning GameObject pieces to the pick up places
         p1 = GameObject.Find("PickUp");
@@ -79,7 +79,7 @@ public class PlayerColour18 : MonoBehaviour
 		}
 
 		// When no pickup is green any more the player box cube & image change colour again
-		if (p1.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != new Color32 (50, 140, 20, 1) && 
+		if (rend.material.color == new Color32 (50, 140, 20, 1) && p1.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != new Color32 (50, 140, 20, 1) && 
 			p2.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != new Color32 (50, 140, 20, 1) &&
 			p3.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != new Color32 (50, 140, 20, 1) &&
 			p4.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != new Color32 (50, 140, 20, 1) &&

@@ -79,10 +79,10 @@ public class PlayerColour19 : MonoBehaviour
             rend.material.color = Color.cyan;
             img.color = new Color32(250, 150, 100, 255);
         }
-        // Checked every frame, not only after the first switch, so if no cyan pick-up existed at
-        // all the ball can jump straight to the third colour; it runs after the yellow check, so
-        // its result wins within a frame.
-        if (p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color(0f, 1f, 1f, 1f) &&
+        // Checked every frame once the ball is cyan, so if no cyan pick-up existed at all the ball
+        // passes cyan in the frame yellow runs out; it runs after the yellow check, so its result
+        // wins within a frame.
+        if (rend.material.color == new Color(0f, 1f, 1f, 1f) && p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color(0f, 1f, 1f, 1f) &&
               p2.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color(0f, 1f, 1f, 1f) &&
               p3.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color(0f, 1f, 1f, 1f) &&
               p4.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color(0f, 1f, 1f, 1f) &&

@@ -76,9 +76,9 @@ public class PlayerColour2 : MonoBehaviour
             rend.material.color = Color.magenta;
             img.color = Color.cyan;
         }
-        // Runs every frame after the yellow check; with no magenta pick-ups left it moves the ball
-        // to cyan and clears the swatch.
-        if (p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color(1f, 0f, 1f, 1f) &&
+        // Runs every frame after the yellow check; once the ball is magenta and no magenta pick-up is
+        // left it moves the ball to cyan and clears the swatch.
+        if (rend.material.color == new Color(1f, 0f, 1f, 1f) && p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color(1f, 0f, 1f, 1f) &&
               p2.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color(1f, 0f, 1f, 1f) &&
               p3.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color(1f, 0f, 1f, 1f) &&
               p4.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color(1f, 0f, 1f, 1f) &&

@@ -78,7 +78,7 @@ public class PlayerColour20 : MonoBehaviour
         }
         // The Color32 is converted to Color for comparison; Color equality is approximate, so the
         // byte-to-float rounding of the stored colour still matches.
-        if (p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(150, 100, 255, 255) &&
+        if (rend.material.color == new Color32(150, 100, 255, 255) && p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(150, 100, 255, 255) &&
               p2.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(150, 100, 255, 255) &&
               p3.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(150, 100, 255, 255) &&
               p4.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(150, 100, 255, 255) &&

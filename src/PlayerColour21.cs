@@ -83,7 +83,7 @@ public class PlayerColour21 : MonoBehaviour
         }
         // Runs after the green check in the same frame. If both colours are already absent, the
         // player goes straight to red within one frame.
-        if (p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.yellow
+        if (rend.material.color == Color.yellow && p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.yellow
          && p2.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.yellow
          && p3.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.yellow
          && p4.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.yellow

@@ -87,7 +87,7 @@ public class PlayerColour22 : MonoBehaviour
         }
         // Checked after the yellow test in the same frame, so if neither yellow nor cyan remains,
         // the player ends on magenta at once.
-        if (p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.cyan
+        if (rend.material.color == Color.cyan && p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.cyan
         && p2.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.cyan
         && p3.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.cyan
         && p4.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.cyan

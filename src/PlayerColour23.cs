@@ -36,9 +36,9 @@ public class PlayerColour23 : MonoBehaviour
         rend = GetComponent<Renderer>();
         rend.enabled = true;
         rend.material.color = Color.magenta;
-        // The hint Color32 must use the same bytes as the colour the player takes next. The bytes
-        // are converted to 0–1 floats, for example 254 becomes 254/255.
-        img.color = new Color32(254,161,0,1);
+        // The hint Color32 uses the colour bytes of the colour the player takes next, opaque. The
+        // bytes are converted to 0–1 floats, for example 254 becomes 254/255.
+        img.color = new Color32(254,161,0,255);
         // All sixteen names must find active objects here. Otherwise Update throws on its first
         // frame.
         p1 = GameObject.Find("PickUp");
@@ -90,7 +90,7 @@ public class PlayerColour23 : MonoBehaviour
         }
         // Each Color32 is converted to Color before comparing with the material colour, so the
         // bytes must equal those assigned to the pickups.
-        if (p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(254, 161, 0, 1) 
+        if (rend.material.color == new Color32(254, 161, 0, 1) && p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(254, 161, 0, 1) 
         && p2.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(254, 161, 0, 1)
         && p3.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(254, 161, 0, 1)
         && p4.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(254, 161, 0, 1)

@@ -39,7 +39,7 @@ public class PlayerColour24 : MonoBehaviour {
         // against these same constants.
         rend.material.color = new Color32(166, 254, 50, 100);
         // The marker starts on the colour the player will move to next.
-        img.color = new Color32(143, 0, 254, 001);
+        img.color = new Color32(143, 0, 254, 255);
         
         // Every one of these names must exist on an active object when Start runs. Find returns
         // null otherwise, and Update then throws on each frame.
@@ -113,7 +113,7 @@ public class PlayerColour24 : MonoBehaviour {
 
         // This test runs after the one above in the same frame. When both hold, this write lands
         // last, so the player ends the frame on the third colour.
-        if ((p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color")
+        if (rend.material.color == new Color32(143, 0, 254, 001) && (p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color")
             != new Color32(143, 0, 254, 001)) &&
             p2.gameObject.GetComponent<Renderer>().material.GetColor("_Color")
             != new Color32(143, 0, 254, 001) &&

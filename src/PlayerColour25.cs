@@ -109,7 +109,7 @@ public class PlayerColour25 : MonoBehaviour {
 
         // This test is checked after the red one in every frame. If both pass in the same frame,
         // the orange write wins.
-        if ((p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color")
+        if (rend.material.color == new Color32(60, 205, 251, 255) && (p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color")
             != new Color32(60, 205, 251, 255)) &&
             p2.gameObject.GetComponent<Renderer>().material.GetColor("_Color")
             != new Color32(60, 205, 251, 255) &&

@@ -106,7 +106,7 @@ public class PlayerColour26 : MonoBehaviour {
 
         // This is evaluated after the grey test in each frame. When both hold, the player ends the
         // frame green.
-        if ((p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color")
+        if (rend.material.color == new Color32(210, 155, 122, 255) && (p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color")
             != new Color32(210, 155, 122, 255)) &&
             p2.gameObject.GetComponent<Renderer>().material.GetColor("_Color")
             != new Color32(210, 155, 122, 255) &&

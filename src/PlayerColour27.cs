@@ -66,8 +66,8 @@ public class PlayerColour27 : MonoBehaviour
     void Update()
     {
 		// Passes only when none of the sixteen pickups is still the first stage colour. Because
-		// both checks run every frame and neither looks at the player's current colour, a later
-		// stage can be reached straight away if pickups of both earlier colours are already gone.
+		// both checks run every frame, a later stage can be reached in the same frame if pickups of
+		// both earlier colours are already gone.
 		if (
 			p1.gameObject.GetComponent<Renderer> ().material.GetColor("_Color") != new Color32 (130, 190, 240, 255) &&
 			p2.gameObject.GetComponent<Renderer> ().material.GetColor("_Color") != new Color32 (130, 190, 240, 255) &&
@@ -96,7 +96,7 @@ public class PlayerColour27 : MonoBehaviour
 		// This check runs after the first one in the same frame, so when it passes it overwrites
 		// the colour set just above. Because of that order the last stage colour wins once both
 		// stage colours are gone.
-		if (
+		if (rend.material.color == new Color32 (190, 80, 25, 255) && 
 			p1.gameObject.GetComponent<Renderer> ().material.GetColor("_Color") != new Color32 (190, 80, 25, 255) &&
 			p2.gameObject.GetComponent<Renderer> ().material.GetColor("_Color") != new Color32 (190, 80, 25, 255) &&
 			p3.gameObject.GetComponent<Renderer> ().material.GetColor("_Color") != new Color32 (190, 80, 25, 255) &&

@@ -36,9 +36,9 @@ public class PlayerColour28 : MonoBehaviour
 
         rend.material.color = Color.red;
 
-		// Alpha is 1 out of 255, so the swatch is almost transparent even though its colour
-		// matches the green stage.
-		img.color = new Color32 (50, 140, 20, 1);
+		// The green of the next stage, opaque: the palette's alpha byte 1 would make the swatch
+		// all but invisible.
+		img.color = new Color32 (50, 140, 20, 255);
 
 		p1 = GameObject.Find ("PickUp");
 		p2 = GameObject.Find ("PickUp1");
@@ -90,7 +90,7 @@ public class PlayerColour28 : MonoBehaviour
 
 		// Runs after the red check in the same frame, so the blue stage wins whenever both red and
 		// green pickups are gone.
-		if (
+		if (rend.material.color == new Color32 (50, 140, 20, 1) && 
 			p1.gameObject.GetComponent<Renderer> ().material.GetColor("_Color") != new Color32 (50, 140, 20, 1) &&
 			p2.gameObject.GetComponent<Renderer> ().material.GetColor("_Color") != new Color32 (50, 140, 20, 1) &&
 			p3.gameObject.GetComponent<Renderer> ().material.GetColor("_Color") != new Color32 (50, 140, 20, 1) &&

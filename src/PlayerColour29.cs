@@ -90,7 +90,7 @@ public class PlayerColour29 : MonoBehaviour
 
 		// Checked after the yellow test, so in a frame where both yellow and cyan are gone the
 		// final colour is the one that sticks.
-		if (
+		if (rend.material.color == Color.cyan && 
 			p1.gameObject.GetComponent<Renderer> ().material.GetColor("_Color") != Color.cyan &&
 			p2.gameObject.GetComponent<Renderer> ().material.GetColor("_Color") != Color.cyan &&
 			p3.gameObject.GetComponent<Renderer> ().material.GetColor("_Color") != Color.cyan &&

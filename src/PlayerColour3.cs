@@ -85,9 +85,9 @@ public class PlayerColour3 : MonoBehaviour {
 			img.color = new Color32 (166, 254, 50, 100);
 		}
 
-		// This also holds before the first step, when no magenta pickups are left. In that case
-		// the ball goes straight from orange to green.
-		if (p1.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != Color.magenta &&
+		// This holds only once the ball is magenta. If no magenta pickups are left, the ball goes
+		// from orange to green in the frame its last orange pickup is gone.
+		if (rend.material.color == Color.magenta && p1.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != Color.magenta &&
 		    p2.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != Color.magenta &&
 		    p3.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != Color.magenta &&
 		    p4.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != Color.magenta &&

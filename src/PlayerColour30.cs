@@ -86,7 +86,7 @@ public class PlayerColour30 : MonoBehaviour {
 
 		// The Color32 bytes must match Rotator30 exactly. A small change would make this
 		// comparison always true.
-		if (p1.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != new Color32 (150,100,255,255) && 
+		if (rend.material.color == new Color32 (150,100,255,255) && p1.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != new Color32 (150,100,255,255) && 
 		    p2.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != new Color32 (150,100,255,255) && 
 		    p3.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != new Color32 (150,100,255,255) && 
 		    p4.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != new Color32 (150,100,255,255) && 

@@ -88,7 +88,7 @@ public class PlayerColour31 : MonoBehaviour {
 
 		// This runs right after the first block. If no yellow pickups remain when the ball turns
 		// yellow, it turns red in the same frame.
-		if (p1.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != Color.yellow && 
+		if (rend.material.color == Color.yellow && p1.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != Color.yellow && 
 			p2.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != Color.yellow &&
 			p3.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != Color.yellow &&
 			p4.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != Color.yellow &&

@@ -84,7 +84,7 @@ public class PlayerColour32 : MonoBehaviour {
 
 		// Both checks run every frame, so yellow can reach magenta in one frame when no cyan
 		// pickups remain.
-		if (p1.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != Color.cyan && 
+		if (rend.material.color == Color.cyan && p1.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != Color.cyan && 
 		    p2.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != Color.cyan &&
 		    p3.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != Color.cyan &&
 		    p4.gameObject.GetComponent<Renderer> ().material.GetColor ("_Color") != Color.cyan &&

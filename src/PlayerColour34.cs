@@ -41,9 +41,9 @@ public class PlayerColour34 : MonoBehaviour
         // will never match it.
         rend.material.color = new Color32(166, 254, 50, 100);
 
-        // The swatch previews purple, the colour of the next stage. An alpha byte of 1 makes it
-        // nearly transparent (1/255).
-        img.color = new Color32(143, 0, 254, 1);
+        // The swatch previews purple, the colour of the next stage. It is opaque: the palette's
+        // alpha byte 1 would make it all but invisible.
+        img.color = new Color32(143, 0, 254, 255);
 
        // Find only sees active objects, so these sixteen names must be present and active at
        // start. Each one is dereferenced every frame in Update.
@@ -84,7 +84,7 @@ public class PlayerColour34 : MonoBehaviour
 
         // This is evaluated after the green check. When neither green nor purple pickups remain,
         // this block's white overwrites the purple set just above in the same frame.
-        if (p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(143, 0, 254, 1) && p2.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(143, 0, 254, 1) && p3.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(143, 0, 254, 1) && p4.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(143, 0, 254, 1) && p5.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(143, 0, 254, 1) && p6.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(143, 0, 254, 1) && p7.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(143, 0, 254, 1) && p8.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(143, 0, 254, 1) && p9.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(143, 0, 254, 1) && p10.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(143, 0, 254, 1) && p11.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(143, 0, 254, 1) && p12.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(143, 0, 254, 1) && p13.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(143, 0, 254, 1) && p14.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(143, 0, 254, 1) && p15.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(143, 0, 254, 1) && p16.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(143, 0, 254, 1))
+        if (rend.material.color == new Color32(143, 0, 254, 1) && p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(143, 0, 254, 1) && p2.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(143, 0, 254, 1) && p3.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(143, 0, 254, 1) && p4.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(143, 0, 254, 1) && p5.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(143, 0, 254, 1) && p6.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(143, 0, 254, 1) && p7.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(143, 0, 254, 1) && p8.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(143, 0, 254, 1) && p9.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(143, 0, 254, 1) && p10.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(143, 0, 254, 1) && p11.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(143, 0, 254, 1) && p12.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(143, 0, 254, 1) && p13.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(143, 0, 254, 1) && p14.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(143, 0, 254, 1) && p15.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(143, 0, 254, 1) && p16.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(143, 0, 254, 1))
         {
 
             rend.material.color = Color.white;

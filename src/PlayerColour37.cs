@@ -87,7 +87,7 @@ public class PlayerColour37 : MonoBehaviour {
 		}
 
 		//if no pick-up has the second colour any more, change this object again and hide the image
-		if (p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(190, 80, 25, 255)
+		if (rend.material.color == new Color32(190, 80, 25, 255) && p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(190, 80, 25, 255)
 			&& p2.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(190, 80, 25, 255)
 		    && p3.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(190, 80, 25, 255)
 		    && p4.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(190, 80, 25, 255)

@@ -32,9 +32,9 @@ public class PlayerColour38 : MonoBehaviour {
 		rend = GetComponent<Renderer>();
 		rend.enabled = true;
 		rend.material.color = Color.red;
-		// The alpha byte is 1, so the image starts almost fully transparent (1/255). Rotator38 and
-		// the checks below use the same 1, and the comparisons depend on it matching exactly.
-		img.color = new Color32(50, 140, 20, 1);
+		// The image is opaque. Rotator38 and the checks below use the alpha byte 1, and the
+		// comparisons depend on it matching exactly.
+		img.color = new Color32(50, 140, 20, 255);
 
 		//pick-ups in the scene
 
@@ -85,7 +85,7 @@ public class PlayerColour38 : MonoBehaviour {
 		}
 
 		//if no pick-up has the second colour any more, change this object again and hide the image
-		if (p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(50, 140, 20, 1)
+		if (rend.material.color == new Color32(50, 140, 20, 1) && p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(50, 140, 20, 1)
 			&& p2.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(50, 140, 20, 1)
 		    && p3.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(50, 140, 20, 1)
 		    && p4.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(50, 140, 20, 1)

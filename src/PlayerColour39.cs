@@ -97,7 +97,7 @@ public class PlayerColour39 : MonoBehaviour
         }
 
         //if no pickup is cyan any more, make player orange and hide the image
-        if (p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.cyan &&
+        if (rend.material.color == Color.cyan && p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.cyan &&
             p2.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.cyan &&
             p3.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.cyan &&
             p4.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.cyan &&

@@ -84,7 +84,7 @@ public class PlayerColour4 : MonoBehaviour
         }
 
         //if no pickup is green any more, make player white and hide the image
-        if (p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(166, 254, 50, 100) &&
+        if (rend.material.color == new Color32(166, 254, 50, 100) && p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(166, 254, 50, 100) &&
             p2.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(166, 254, 50, 100) &&
             p3.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(166, 254, 50, 100) &&
             p4.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(166, 254, 50, 100) &&

@@ -89,7 +89,7 @@ public class PlayerColour40 : MonoBehaviour
         }
 
         //if no pickup is purple any more, make player green and hide the image
-        if (p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(150, 100, 255, 255) &&
+        if (rend.material.color == new Color32(150, 100, 255, 255) && p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(150, 100, 255, 255) &&
             p2.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(150, 100, 255, 255) &&
             p3.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(150, 100, 255, 255) &&
             p4.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(150, 100, 255, 255) &&

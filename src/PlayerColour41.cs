@@ -87,9 +87,8 @@ public class PlayerColour41 : MonoBehaviour
             img.color = Color.red;
         }
 
-        // Fires whenever no yellow pickup remains, even if green ones still exist. This can
-        // override the green step.
-        if (p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.yellow &&
+        // Fires once the body is yellow and no yellow pickup remains.
+        if (rend.material.color == Color.yellow && p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.yellow &&
            p2.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.yellow &&
            p3.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.yellow &&
            p4.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.yellow &&
@@ -111,8 +110,8 @@ public class PlayerColour41 : MonoBehaviour
             img.color = Color.blue;
         }
 
-        // Fires whenever no red pickup remains, whatever other colours are left.
-        if (p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.red &&
+        // Fires once the body is red and no red pickup remains.
+        if (rend.material.color == Color.red && p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.red &&
            p2.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.red &&
            p3.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.red &&
            p4.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.red &&

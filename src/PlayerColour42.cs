@@ -78,8 +78,8 @@ public class PlayerColour42 : MonoBehaviour {
             img.color = Color.magenta;
         }
 
-        // Fires whenever no cyan pickup remains, even while yellow ones are left.
-        if (p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.cyan &&
+        // Fires once the body is cyan and no cyan pickup remains.
+        if (rend.material.color == Color.cyan && p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.cyan &&
            p2.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.cyan &&
            p3.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.cyan &&
            p4.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.cyan &&
@@ -102,8 +102,8 @@ public class PlayerColour42 : MonoBehaviour {
             img.color = Color.grey;
         }
 
-        // Fires whenever no magenta pickup remains, whatever else is left.
-        if (p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.magenta &&
+        // Fires once the body is magenta and no magenta pickup remains.
+        if (rend.material.color == Color.magenta && p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.magenta &&
            p2.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.magenta &&
            p3.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.magenta &&
            p4.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.magenta &&

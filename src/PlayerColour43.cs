@@ -28,9 +28,8 @@ public class PlayerColour43 : MonoBehaviour {
         // Magenta is the first target. The indicator shows the next colour.
         rend.enabled = true;
         rend.material.color = Color.magenta;
-        // Color32 channels are bytes, so alpha 1 becomes 1/255, about 0.004. The indicator is
-        // almost transparent.
-        img.color = new Color32(254, 161, 0, 1);
+        // The indicator is opaque: the palette's alpha byte 1 would make it all but invisible.
+        img.color = new Color32(254, 161, 0, 255);
 
         p1 = GameObject.Find("PickUp");
         p2 = GameObject.Find("PickUp1");
@@ -81,7 +80,7 @@ public class PlayerColour43 : MonoBehaviour {
 
         // Fires when no pickup holds this exact colour. Changing any byte here without changing
         // Rotator43 and line 372 breaks the match.
-        if (p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(254, 161, 0, 1) &&
+        if (rend.material.color == new Color32(254, 161, 0, 1) && p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(254, 161, 0, 1) &&
            p2.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(254, 161, 0, 1) &&
            p3.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(254, 161, 0, 1) &&
            p4.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(254, 161, 0, 1) &&
@@ -104,8 +103,8 @@ public class PlayerColour43 : MonoBehaviour {
             img.color = Color.white;
         }
 
-        // Fires whenever no pickup of this colour remains, even while earlier colours are left.
-        if (p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(166, 254, 50, 100) &&
+        // Fires once the body has this colour and no pickup of it remains.
+        if (rend.material.color == new Color32(166, 254, 50, 100) && p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(166, 254, 50, 100) &&
            p2.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(166, 254, 50, 100) &&
            p3.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(166, 254, 50, 100) &&
            p4.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(166, 254, 50, 100) &&

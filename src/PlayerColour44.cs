@@ -49,8 +49,8 @@ public class PlayerColour44 : MonoBehaviour
         // a pickup, or the first check in Update will not line up with it. As floats it is about
         // (0.651, 0.996, 0.196, 0.392), since each byte is divided by 255.
         rend.material.color = new Color32((byte)166, (byte)254, (byte)50, (byte)100);
-        // Alpha byte 1 becomes 1/255, about 0.004, so the image starts almost fully transparent.
-        img.color = new Color32((byte)143, (byte)0, (byte)254, (byte)1);
+        // Opaque: the palette's alpha byte 1 would make the image all but invisible.
+        img.color = new Color32((byte)143, (byte)0, (byte)254, (byte)255);
         // GameObject.Find returns only active objects with this exact name and returns null
         // otherwise. Every one of these names must exist in the scene when Start runs, or Update
         // throws on the first frame.
@@ -106,10 +106,10 @@ public class PlayerColour44 : MonoBehaviour
             img.color = Color.white;
         }
 
-        // This test reads only the pickups, not the Player's current colour. All three blocks run
+        // This test fires only while the Player has this colour. All three blocks run
         // in order every frame, so when several conditions hold in one frame, the colours set by
         // the last block win.
-        if (p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)143, (byte)0, (byte)254, (byte)1) &&
+        if (rend.material.color == new Color32((byte)143, (byte)0, (byte)254, (byte)1) && p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)143, (byte)0, (byte)254, (byte)1) &&
             p2.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)143, (byte)0, (byte)254, (byte)1) &&
             p3.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)143, (byte)0, (byte)254, (byte)1) &&
             p4.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)143, (byte)0, (byte)254, (byte)1) &&
@@ -133,7 +133,7 @@ public class PlayerColour44 : MonoBehaviour
 
         // Last step. Nothing comes after it, so once no pickup is white the Player stays green and
         // the image stays clear.
-        if (p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.white &&
+        if (rend.material.color == Color.white && p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.white &&
             p2.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.white &&
             p3.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.white &&
             p4.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.white &&

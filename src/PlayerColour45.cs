@@ -103,10 +103,10 @@ public class PlayerColour45 : MonoBehaviour
             img.color = new Color32((byte)251, (byte)100, (byte)50, (byte)255);
         }
 
-        // This test reads only the pickups, not the Player's current colour. All three blocks run
+        // This test fires only while the Player has this colour. All three blocks run
         // in order every frame, so when several conditions hold in one frame, the colours set by
         // the last block win.
-        if (p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)60, (byte)205, (byte)251, (byte)255) &&
+        if (rend.material.color == new Color32((byte)60, (byte)205, (byte)251, (byte)255) && p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)60, (byte)205, (byte)251, (byte)255) &&
             p2.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)60, (byte)205, (byte)251, (byte)255) &&
             p3.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)60, (byte)205, (byte)251, (byte)255) &&
             p4.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)60, (byte)205, (byte)251, (byte)255) &&
@@ -131,7 +131,7 @@ public class PlayerColour45 : MonoBehaviour
 
         // Last step. Nothing comes after it, so once no pickup has this colour the Player stays
         // black and the image stays clear.
-        if (p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)251, (byte)100, (byte)50, (byte)255) &&
+        if (rend.material.color == new Color32((byte)251, (byte)100, (byte)50, (byte)255) && p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)251, (byte)100, (byte)50, (byte)255) &&
             p2.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)251, (byte)100, (byte)50, (byte)255) &&
             p3.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)251, (byte)100, (byte)50, (byte)255) &&
             p4.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)251, (byte)100, (byte)50, (byte)255) &&

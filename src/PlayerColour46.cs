@@ -91,10 +91,8 @@ public class PlayerColour46 : MonoBehaviour
 			img.color = new Color32(55,140,15,255);
 		}
 
-		// This stage does not check that the player has reached tan. It fires whenever no pickup
-		// is tan, even while the player is still grey, and it can override the grey step made
-		// above.
-		if (p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") !=  new Color32(210, 155, 122, 255) && 
+		// This stage fires once the player has reached tan and no pickup is tan.
+		if (rend.material.color == new Color32(210, 155, 122, 255) && p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") !=  new Color32(210, 155, 122, 255) && 
 			p2.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(210, 155, 122, 255) &&
 			p3.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(210, 155, 122, 255) &&
 			p4.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(210, 155, 122, 255) &&
@@ -120,7 +118,7 @@ public class PlayerColour46 : MonoBehaviour
 
 		// Of the three checks this one runs last, so when several pass in the same frame the
 		// player ends up white.
-		if (p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(55,140,15,255) && 
+		if (rend.material.color == new Color32(55,140,15,255) && p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(55,140,15,255) && 
 			p2.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(55,140,15,255) &&
 			p3.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(55,140,15,255) &&
 			p4.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(55,140,15,255) &&

@@ -62,9 +62,8 @@ public class PlayerColour47 : MonoBehaviour
 	// Update is called once per frame
 	void Update ()
     {
-        // The checks run top to bottom in the same frame, and none tests which colour the player
-        // holds now. Any stage whose colour is missing from every pickup applies its step, and the
-        // last one that passes wins.
+        // The checks run top to bottom in the same frame. A stage whose colour the player holds and
+        // is missing from every pickup applies its step, and the last one that passes wins.
         if (p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(130, 190, 240, 255) && 
 			p2.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(130, 190, 240, 255) &&
 			p3.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(130, 190, 240, 255) &&
@@ -89,9 +88,8 @@ public class PlayerColour47 : MonoBehaviour
             img.color = new Color32(125, 255, 125, 255);
         }
 
-        // This fires whenever no pickup is orange, even before light blue is exhausted, so it can
-        // jump the player ahead.
-        if (p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(190, 80, 25, 255) && 
+        // This fires once the player is orange and no pickup is orange.
+        if (rend.material.color == new Color32(190, 80, 25, 255) && p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(190, 80, 25, 255) && 
 			p2.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(190, 80, 25, 255) &&
 			p3.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(190, 80, 25, 255) &&
 			p4.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(190, 80, 25, 255) &&
@@ -117,7 +115,7 @@ public class PlayerColour47 : MonoBehaviour
 
         // This is the last check, so if it passes in the same frame it overrides the earlier
         // steps.
-        if (p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(125, 255, 125, 255) && 
+        if (rend.material.color == new Color32(125, 255, 125, 255) && p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(125, 255, 125, 255) && 
 			p2.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(125, 255, 125, 255) &&
 			p3.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(125, 255, 125, 255) &&
 			p4.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(125, 255, 125, 255) &&

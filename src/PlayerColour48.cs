@@ -39,7 +39,7 @@ public class PlayerColour48 : MonoBehaviour
         rend.enabled = true;
         rend.material.color = Color.red;
         // The preview starts on the colour the player takes after red.
-        img.color = new Color32(50, 140, 20, 1);
+        img.color = new Color32(50, 140, 20, 255);
 
         // GameObject.Find matches names exactly, so the scene needs objects named "PickUp" and
         // "PickUp1" through "PickUp15". Find returns null for a missing name, and Update then
@@ -99,7 +99,7 @@ public class PlayerColour48 : MonoBehaviour
 
         // The Color32 converts to Color before the comparison. An alpha of 1 out of 255 gives
         // about 0.004, and both scripts use the same value, so the two sides still match.
-        if (p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(50, 140, 20, 1) &&
+        if (rend.material.color == new Color32(50, 140, 20, 1) && p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(50, 140, 20, 1) &&
             p2.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(50, 140, 20, 1) &&
             p3.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(50, 140, 20, 1) &&
             p4.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(50, 140, 20, 1) &&
@@ -123,7 +123,7 @@ public class PlayerColour48 : MonoBehaviour
 
         // Once blue is gone, the player turns black and the preview is cleared to mark the end of
         // the sequence.
-        if (p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.blue &&
+        if (rend.material.color == Color.blue && p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.blue &&
             p2.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.blue &&
             p3.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.blue &&
             p4.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.blue &&

@@ -94,7 +94,7 @@ public class PlayerColour49 : MonoBehaviour
 
         // After cyan is gone, the player takes the orange colour and the preview shows grey as the
         // last colour.
-        if (p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.cyan &&
+        if (rend.material.color == Color.cyan && p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.cyan &&
             p2.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.cyan &&
             p3.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.cyan &&
             p4.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.cyan &&
@@ -117,7 +117,7 @@ public class PlayerColour49 : MonoBehaviour
 
         // The comparison converts the Color32 to Color, so the values must stay identical to
         // Rotator49's values to match.
-        if (p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(250, 150, 100, 255) &&
+        if (rend.material.color == new Color32(250, 150, 100, 255) && p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(250, 150, 100, 255) &&
             p2.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(250, 150, 100, 255) &&
             p3.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(250, 150, 100, 255) &&
             p4.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(250, 150, 100, 255) &&

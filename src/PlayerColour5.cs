@@ -96,7 +96,7 @@ public class PlayerColour5 : MonoBehaviour {
 
         // Once no light blue is left, the player turns orange, and the clear preview shows that
         // nothing follows.
-        if (p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(60, 205, 251, 255) &&
+        if (rend.material.color == new Color32(60, 205, 251, 255) && p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(60, 205, 251, 255) &&
             p2.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(60, 205, 251, 255) &&
             p3.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(60, 205, 251, 255) &&
             p4.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(60, 205, 251, 255) &&

@@ -64,12 +64,12 @@ public class PlayerColour8 : MonoBehaviour {
             // Both checks run every frame in this order. If neither red nor blue remains, the
             // second block runs last and its colours win.
             rend.material.color = Color.blue;
-            img.color = new Color32(50, 140, 20, 1);
+            img.color = new Color32(50, 140, 20, 255);
         }
 
         // This check compares against exact colours, so it only works if the pick-ups were given
         // exactly these Color values.
-        if (p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.blue &&
+        if (rend.material.color == Color.blue && p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.blue &&
            p2.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.blue &&
            p3.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.blue &&
            p4.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.blue &&

@@ -70,7 +70,7 @@ public class PlayerColour9 : MonoBehaviour {
             img.color = Color.yellow;
         }
 
-        if (p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.cyan &&
+        if (rend.material.color == Color.cyan && p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.cyan &&
            p2.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.cyan &&
            p3.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.cyan &&
            p4.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.cyan &&

@@ -20,7 +20,7 @@ public class ColourTests : GameTest
             GameObject player = GameObject.Find("Player");
             Image swatch = Find<Image>("Img");
             Assert.Equal((level, palette[0]), (level, Scenes.Colour(player)));
-            Assert.Equal((level, palette[1]), (level, swatch.color));
+            Assert.Equal((level, Shown(palette[1])), (level, swatch.color));
 
             LevelTests.ColourInTurn(palette);
             foreach (GameObject pickUp in pickUps.Where(p => Scenes.Colour(p) == palette[0]))
@@ -29,7 +29,26 @@ public class ColourTests : GameTest
                 Engine.Frame();
             }
             Assert.Equal((level, palette[1]), (level, Scenes.Colour(player)));
-            Assert.Equal((level, palette[2]), (level, swatch.color));
+            Assert.Equal((level, Shown(palette[2])), (level, swatch.color));
+
+            // With none of the second colour, the ball keeps its own while that is left, then skips it.
+            Scenes.Load("Level" + level);
+            pickUps = Scenes.PickUps();
+            foreach (GameObject pickUp in pickUps)
+                pickUp.GetComponent<Renderer>().material.color = palette[0];
+            pickUps[15].GetComponent<Renderer>().material.color = palette[2];
+            Engine.Frame();
+            player = GameObject.Find("Player");
+            Assert.Equal((level, palette[0]), (level, Scenes.Colour(player)));
+            foreach (GameObject pickUp in pickUps.Take(15))
+            {
+                Scenes.Touch(pickUp);
+                Engine.Frame();
+            }
+            Assert.Equal((level, palette[2]), (level, Scenes.Colour(player)));
         }
     }
+
+    /// <summary>The swatch shows a colour whose alpha byte is 1 opaque, or it could not be seen.</summary>
+    static Color Shown(Color colour) => colour.a < 0.01f ? new Color(colour.r, colour.g, colour.b) : colour;
 }
