@@ -33,9 +33,8 @@ public class ColourTests : GameTest
 
             // With none of the second colour, the ball keeps its own while that is left, then skips it.
             Scenes.Load("Level" + level);
+            LevelTests.ColourInTurn(new[] { palette[0] });
             pickUps = Scenes.PickUps();
-            foreach (GameObject pickUp in pickUps)
-                pickUp.GetComponent<Renderer>().material.color = palette[0];
             pickUps[15].GetComponent<Renderer>().material.color = palette[2];
             Engine.Frame();
             player = GameObject.Find("Player");
