@@ -107,47 +107,47 @@ public class PlayerColour24 : MonoBehaviour {
             {
             // The player moves to the second colour. The marker turns white to preview the third
             // stage.
-            rend.material.color = new Color32(143, 0, 254, 001);
+            rend.material.color = new Color32(143, 0, 254, 1);
             img.color = Color.white;
         }
 
         // This test runs after the one above in the same frame. When both hold, this write lands
         // last, so the player ends the frame on the third colour.
-        if (rend.material.color == new Color32(143, 0, 254, 001) && (p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color")
-            != new Color32(143, 0, 254, 001)) &&
+        if (rend.material.color == new Color32(143, 0, 254, 1) && (p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color")
+            != new Color32(143, 0, 254, 1)) &&
             p2.gameObject.GetComponent<Renderer>().material.GetColor("_Color")
-            != new Color32(143, 0, 254, 001) &&
+            != new Color32(143, 0, 254, 1) &&
             p3.gameObject.GetComponent<Renderer>().material.GetColor("_Color")
-            != new Color32(143, 0, 254, 001) &&
+            != new Color32(143, 0, 254, 1) &&
             p4.gameObject.GetComponent<Renderer>().material.GetColor("_Color")
-            != new Color32(143, 0, 254, 001) &&
+            != new Color32(143, 0, 254, 1) &&
 
             (p5.gameObject.GetComponent<Renderer>().material.GetColor("_Color")
-            != new Color32(143, 0, 254, 001)) &&
+            != new Color32(143, 0, 254, 1)) &&
             p6.gameObject.GetComponent<Renderer>().material.GetColor("_Color")
-            != new Color32(143, 0, 254, 001) &&
+            != new Color32(143, 0, 254, 1) &&
             p7.gameObject.GetComponent<Renderer>().material.GetColor("_Color")
-            != new Color32(143, 0, 254, 001) &&
+            != new Color32(143, 0, 254, 1) &&
             p8.gameObject.GetComponent<Renderer>().material.GetColor("_Color")
-            != new Color32(143, 0, 254, 001) &&
+            != new Color32(143, 0, 254, 1) &&
 
             (p9.gameObject.GetComponent<Renderer>().material.GetColor("_Color")
-            != new Color32(143, 0, 254, 001)) &&
+            != new Color32(143, 0, 254, 1)) &&
             p10.gameObject.GetComponent<Renderer>().material.GetColor("_Color")
-            != new Color32(143, 0, 254, 001) &&
+            != new Color32(143, 0, 254, 1) &&
             p11.gameObject.GetComponent<Renderer>().material.GetColor("_Color")
-            != new Color32(143, 0, 254, 001) &&
+            != new Color32(143, 0, 254, 1) &&
             p12.gameObject.GetComponent<Renderer>().material.GetColor("_Color")
-            != new Color32(143, 0, 254, 001) &&
+            != new Color32(143, 0, 254, 1) &&
 
             (p13.gameObject.GetComponent<Renderer>().material.GetColor("_Color")
-            != new Color32(143, 0, 254, 001)) &&
+            != new Color32(143, 0, 254, 1)) &&
             p14.gameObject.GetComponent<Renderer>().material.GetColor("_Color")
-            != new Color32(143, 0, 254, 001) &&
+            != new Color32(143, 0, 254, 1) &&
             p15.gameObject.GetComponent<Renderer>().material.GetColor("_Color")
-            != new Color32(143, 0, 254, 001) &&
+            != new Color32(143, 0, 254, 1) &&
             p16.gameObject.GetComponent<Renderer>().material.GetColor("_Color")
-            != new Color32(143, 0, 254, 001))
+            != new Color32(143, 0, 254, 1))
             {
             // This is the final stage, so the marker is cleared and nothing follows it.
             rend.material.color = Color.white;

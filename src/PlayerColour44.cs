@@ -48,9 +48,9 @@ public class PlayerColour44 : MonoBehaviour
         // Starting colour. It must equal, channel for channel, the colour that Rotator44 can give
         // a pickup, or the first check in Update will not line up with it. As floats it is about
         // (0.651, 0.996, 0.196, 0.392), since each byte is divided by 255.
-        rend.material.color = new Color32((byte)166, (byte)254, (byte)50, (byte)100);
+        rend.material.color = new Color32(166, 254, 50, 100);
         // Opaque: the palette's alpha byte 1 would make the image all but invisible.
-        img.color = new Color32((byte)143, (byte)0, (byte)254, (byte)255);
+        img.color = new Color32(143, 0, 254, 255);
         // GameObject.Find returns only active objects with this exact name and returns null
         // otherwise. Every one of these names must exist in the scene when Start runs, or Update
         // throws on the first frame.
@@ -83,48 +83,48 @@ public class PlayerColour44 : MonoBehaviour
         // The Color32 value is turned into a float Color before it is compared with the material's
         // "_Color", the same property that material.color writes. A pickup therefore matches only
         // if Rotator44 gave it exactly this value.
-        if (p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)166, (byte)254, (byte)50, (byte)100) &&
-            p2.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)166, (byte)254, (byte)50, (byte)100) &&
-            p3.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)166, (byte)254, (byte)50, (byte)100) &&
-            p4.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)166, (byte)254, (byte)50, (byte)100) &&
-            p5.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)166, (byte)254, (byte)50, (byte)100) &&
-            p6.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)166, (byte)254, (byte)50, (byte)100) &&
-            p7.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)166, (byte)254, (byte)50, (byte)100) &&
-            p8.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)166, (byte)254, (byte)50, (byte)100) &&
-            p9.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)166, (byte)254, (byte)50, (byte)100) &&
-            p10.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)166, (byte)254, (byte)50, (byte)100) &&
-            p11.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)166, (byte)254, (byte)50, (byte)100) &&
-            p12.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)166, (byte)254, (byte)50, (byte)100) &&
-            p13.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)166, (byte)254, (byte)50, (byte)100) &&
-            p14.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)166, (byte)254, (byte)50, (byte)100) &&
-            p15.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)166, (byte)254, (byte)50, (byte)100) &&
-            p16.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)166, (byte)254, (byte)50, (byte)100))
+        if (p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(166, 254, 50, 100) &&
+            p2.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(166, 254, 50, 100) &&
+            p3.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(166, 254, 50, 100) &&
+            p4.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(166, 254, 50, 100) &&
+            p5.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(166, 254, 50, 100) &&
+            p6.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(166, 254, 50, 100) &&
+            p7.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(166, 254, 50, 100) &&
+            p8.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(166, 254, 50, 100) &&
+            p9.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(166, 254, 50, 100) &&
+            p10.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(166, 254, 50, 100) &&
+            p11.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(166, 254, 50, 100) &&
+            p12.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(166, 254, 50, 100) &&
+            p13.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(166, 254, 50, 100) &&
+            p14.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(166, 254, 50, 100) &&
+            p15.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(166, 254, 50, 100) &&
+            p16.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(166, 254, 50, 100))
         {
             // Step one: the Player takes the colour the image showed, and the image now shows
             // white.
-            rend.material.color = new Color32((byte)143, (byte)0, (byte)254, (byte)1);
+            rend.material.color = new Color32(143, 0, 254, 1);
             img.color = Color.white;
         }
 
         // This test fires only while the Player has this colour. All three blocks run
         // in order every frame, so when several conditions hold in one frame, the colours set by
         // the last block win.
-        if (rend.material.color == new Color32((byte)143, (byte)0, (byte)254, (byte)1) && p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)143, (byte)0, (byte)254, (byte)1) &&
-            p2.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)143, (byte)0, (byte)254, (byte)1) &&
-            p3.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)143, (byte)0, (byte)254, (byte)1) &&
-            p4.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)143, (byte)0, (byte)254, (byte)1) &&
-            p5.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)143, (byte)0, (byte)254, (byte)1) &&
-            p6.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)143, (byte)0, (byte)254, (byte)1) &&
-            p7.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)143, (byte)0, (byte)254, (byte)1) &&
-            p8.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)143, (byte)0, (byte)254, (byte)1) &&
-            p9.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)143, (byte)0, (byte)254, (byte)1) &&
-            p10.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)143, (byte)0, (byte)254, (byte)1) &&
-            p11.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)143, (byte)0, (byte)254, (byte)1) &&
-            p12.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)143, (byte)0, (byte)254, (byte)1) &&
-            p13.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)143, (byte)0, (byte)254, (byte)1) &&
-            p14.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)143, (byte)0, (byte)254, (byte)1) &&
-            p15.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)143, (byte)0, (byte)254, (byte)1) &&
-            p16.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)143, (byte)0, (byte)254, (byte)1))
+        if (rend.material.color == new Color32(143, 0, 254, 1) && p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(143, 0, 254, 1) &&
+            p2.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(143, 0, 254, 1) &&
+            p3.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(143, 0, 254, 1) &&
+            p4.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(143, 0, 254, 1) &&
+            p5.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(143, 0, 254, 1) &&
+            p6.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(143, 0, 254, 1) &&
+            p7.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(143, 0, 254, 1) &&
+            p8.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(143, 0, 254, 1) &&
+            p9.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(143, 0, 254, 1) &&
+            p10.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(143, 0, 254, 1) &&
+            p11.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(143, 0, 254, 1) &&
+            p12.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(143, 0, 254, 1) &&
+            p13.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(143, 0, 254, 1) &&
+            p14.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(143, 0, 254, 1) &&
+            p15.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(143, 0, 254, 1) &&
+            p16.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(143, 0, 254, 1))
         {
             // Step two: the Player becomes white and the image shows green.
             rend.material.color = Color.white;

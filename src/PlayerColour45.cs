@@ -49,7 +49,7 @@ public class PlayerColour45 : MonoBehaviour
         rend.material.color = Color.red;
         // Next colour preview. Alpha 255 is fully opaque, about (0.235, 0.804, 0.984, 1.0) as
         // floats.
-        img.color = new Color32((byte)60, (byte)205, (byte)251, (byte)255);
+        img.color = new Color32(60, 205, 251, 255);
         // GameObject.Find returns only active objects with this exact name and returns null
         // otherwise. Every one of these names must exist in the scene when Start runs, or Update
         // throws on the first frame.
@@ -99,54 +99,54 @@ public class PlayerColour45 : MonoBehaviour
         {
             // Step one: the Player takes the colour the image showed, and the image now shows the
             // following colour.
-            rend.material.color = new Color32((byte)60, (byte)205, (byte)251, (byte)255);
-            img.color = new Color32((byte)251, (byte)100, (byte)50, (byte)255);
+            rend.material.color = new Color32(60, 205, 251, 255);
+            img.color = new Color32(251, 100, 50, 255);
         }
 
         // This test fires only while the Player has this colour. All three blocks run
         // in order every frame, so when several conditions hold in one frame, the colours set by
         // the last block win.
-        if (rend.material.color == new Color32((byte)60, (byte)205, (byte)251, (byte)255) && p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)60, (byte)205, (byte)251, (byte)255) &&
-            p2.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)60, (byte)205, (byte)251, (byte)255) &&
-            p3.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)60, (byte)205, (byte)251, (byte)255) &&
-            p4.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)60, (byte)205, (byte)251, (byte)255) &&
-            p5.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)60, (byte)205, (byte)251, (byte)255) &&
-            p6.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)60, (byte)205, (byte)251, (byte)255) &&
-            p7.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)60, (byte)205, (byte)251, (byte)255) &&
-            p8.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)60, (byte)205, (byte)251, (byte)255) &&
-            p9.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)60, (byte)205, (byte)251, (byte)255) &&
-            p10.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)60, (byte)205, (byte)251, (byte)255) &&
-            p11.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)60, (byte)205, (byte)251, (byte)255) &&
-            p12.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)60, (byte)205, (byte)251, (byte)255) &&
-            p13.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)60, (byte)205, (byte)251, (byte)255) &&
-            p14.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)60, (byte)205, (byte)251, (byte)255) &&
-            p15.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)60, (byte)205, (byte)251, (byte)255) &&
-            p16.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)60, (byte)205, (byte)251, (byte)255))
+        if (rend.material.color == new Color32(60, 205, 251, 255) && p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(60, 205, 251, 255) &&
+            p2.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(60, 205, 251, 255) &&
+            p3.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(60, 205, 251, 255) &&
+            p4.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(60, 205, 251, 255) &&
+            p5.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(60, 205, 251, 255) &&
+            p6.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(60, 205, 251, 255) &&
+            p7.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(60, 205, 251, 255) &&
+            p8.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(60, 205, 251, 255) &&
+            p9.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(60, 205, 251, 255) &&
+            p10.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(60, 205, 251, 255) &&
+            p11.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(60, 205, 251, 255) &&
+            p12.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(60, 205, 251, 255) &&
+            p13.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(60, 205, 251, 255) &&
+            p14.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(60, 205, 251, 255) &&
+            p15.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(60, 205, 251, 255) &&
+            p16.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(60, 205, 251, 255))
         {
             // Step two: the Player takes the colour the image showed, and the image now shows
             // black.
-            rend.material.color = new Color32((byte)251, (byte)100, (byte)50, (byte)255);
+            rend.material.color = new Color32(251, 100, 50, 255);
             img.color = Color.black;
         }
 
         // Last step. Nothing comes after it, so once no pickup has this colour the Player stays
         // black and the image stays clear.
-        if (rend.material.color == new Color32((byte)251, (byte)100, (byte)50, (byte)255) && p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)251, (byte)100, (byte)50, (byte)255) &&
-            p2.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)251, (byte)100, (byte)50, (byte)255) &&
-            p3.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)251, (byte)100, (byte)50, (byte)255) &&
-            p4.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)251, (byte)100, (byte)50, (byte)255) &&
-            p5.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)251, (byte)100, (byte)50, (byte)255) &&
-            p6.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)251, (byte)100, (byte)50, (byte)255) &&
-            p7.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)251, (byte)100, (byte)50, (byte)255) &&
-            p8.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)251, (byte)100, (byte)50, (byte)255) &&
-            p9.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)251, (byte)100, (byte)50, (byte)255) &&
-            p10.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)251, (byte)100, (byte)50, (byte)255) &&
-            p11.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)251, (byte)100, (byte)50, (byte)255) &&
-            p12.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)251, (byte)100, (byte)50, (byte)255) &&
-            p13.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)251, (byte)100, (byte)50, (byte)255) &&
-            p14.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)251, (byte)100, (byte)50, (byte)255) &&
-            p15.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)251, (byte)100, (byte)50, (byte)255) &&
-            p16.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32((byte)251, (byte)100, (byte)50, (byte)255))
+        if (rend.material.color == new Color32(251, 100, 50, 255) && p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(251, 100, 50, 255) &&
+            p2.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(251, 100, 50, 255) &&
+            p3.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(251, 100, 50, 255) &&
+            p4.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(251, 100, 50, 255) &&
+            p5.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(251, 100, 50, 255) &&
+            p6.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(251, 100, 50, 255) &&
+            p7.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(251, 100, 50, 255) &&
+            p8.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(251, 100, 50, 255) &&
+            p9.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(251, 100, 50, 255) &&
+            p10.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(251, 100, 50, 255) &&
+            p11.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(251, 100, 50, 255) &&
+            p12.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(251, 100, 50, 255) &&
+            p13.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(251, 100, 50, 255) &&
+            p14.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(251, 100, 50, 255) &&
+            p15.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(251, 100, 50, 255) &&
+            p16.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color32(251, 100, 50, 255))
         {
             rend.material.color = Color.black;
             // Color.clear has zero alpha, which hides the image.

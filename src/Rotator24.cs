@@ -21,7 +21,7 @@ public class Rotator24 : MonoBehaviour {
         {
             // These values must match PlayerColour24 exactly, or its comparisons will never see
             // this pickup.
-            rend.material.color = new Color32(143, 0, 254, 001);
+            rend.material.color = new Color32(143, 0, 254, 1);
         }
 
         if (randNum == 1)

@@ -19,11 +19,11 @@ public class Rotator44 : MonoBehaviour {
         {
             // These values must stay byte-for-byte the same as the Color32 values in
             // PlayerColour44, or its equality checks never match.
-            rend.material.color = new Color32((byte)143, (byte)0, (byte)254, (byte)1);
+            rend.material.color = new Color32(143, 0, 254, 1);
         }
         else if (randNum == 1)
         {
-            rend.material.color = new Color32((byte)166, (byte)254, (byte)50, (byte)100);
+            rend.material.color = new Color32(166, 254, 50, 100);
         }
         else if (randNum == 2)
         {

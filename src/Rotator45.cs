@@ -19,7 +19,7 @@ public class Rotator45 : MonoBehaviour {
         {
             // These values must stay byte-for-byte the same as the Color32 values in
             // PlayerColour45, or its equality checks never match.
-            rend.material.color = new Color32((byte)60, (byte)205, (byte)251, (byte)255);
+            rend.material.color = new Color32(60, 205, 251, 255);
         }
         else if (randNum == 1)
         {
@@ -27,7 +27,7 @@ public class Rotator45 : MonoBehaviour {
         }
         else if (randNum == 2)
         {
-            rend.material.color = new Color32((byte)251, (byte)100, (byte)50, (byte)255);
+            rend.material.color = new Color32(251, 100, 50, 255);
         }
         else if (randNum == 3)
         {
