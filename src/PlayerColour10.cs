@@ -120,7 +120,7 @@ public class PlayerColour10 : MonoBehaviour {
         {
             rend.material.color = new Color32(150, 100, 255, 255);
             // Alpha 0 hides the swatch because no colour follows purple.
-            img.color = new Color32(0, 0, 0, 0);
+            img.color = Color.clear;
         }
         
     }

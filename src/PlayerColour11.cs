@@ -116,7 +116,7 @@ public class PlayerColour11 : MonoBehaviour {
         {
             rend.material.color = Color.red;
             // Alpha 0 hides the swatch because no colour follows red.
-            img.color = new Color32(0, 0, 0, 0);
+            img.color = Color.clear;
         }
     }
 }

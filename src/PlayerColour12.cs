@@ -116,7 +116,7 @@ public class PlayerColour12 : MonoBehaviour {
         {
             rend.material.color = Color.magenta;
             // Alpha 0 hides the swatch because no colour follows magenta.
-            img.color = new Color32(0, 0, 0, 0);
+            img.color = Color.clear;
         }
     }
 }

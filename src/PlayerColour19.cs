@@ -82,22 +82,22 @@ public class PlayerColour19 : MonoBehaviour
         // Checked every frame once the ball is cyan, so if no cyan pick-up existed at all the ball
         // passes cyan in the frame yellow runs out; it runs after the yellow check, so its result
         // wins within a frame.
-        if (rend.material.color == new Color(0f, 1f, 1f, 1f) && p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color(0f, 1f, 1f, 1f) &&
-              p2.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color(0f, 1f, 1f, 1f) &&
-              p3.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color(0f, 1f, 1f, 1f) &&
-              p4.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color(0f, 1f, 1f, 1f) &&
-              p5.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color(0f, 1f, 1f, 1f) &&
-              p6.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color(0f, 1f, 1f, 1f) &&
-              p7.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color(0f, 1f, 1f, 1f) &&
-              p8.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color(0f, 1f, 1f, 1f) &&
-              p9.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color(0f, 1f, 1f, 1f) &&
-              p10.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color(0f, 1f, 1f, 1f) &&
-              p11.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color(0f, 1f, 1f, 1f) &&
-              p12.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color(0f, 1f, 1f, 1f) &&
-              p13.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color(0f, 1f, 1f, 1f) &&
-              p14.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color(0f, 1f, 1f, 1f) &&
-              p15.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color(0f, 1f, 1f, 1f) &&
-              p16.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color(0f, 1f, 1f, 1f))
+        if (rend.material.color == Color.cyan && p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.cyan &&
+              p2.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.cyan &&
+              p3.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.cyan &&
+              p4.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.cyan &&
+              p5.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.cyan &&
+              p6.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.cyan &&
+              p7.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.cyan &&
+              p8.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.cyan &&
+              p9.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.cyan &&
+              p10.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.cyan &&
+              p11.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.cyan &&
+              p12.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.cyan &&
+              p13.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.cyan &&
+              p14.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.cyan &&
+              p15.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.cyan &&
+              p16.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.cyan)
         {
             // Clearing the swatch marks the last colour stage; nothing later changes the ball
             // again.

@@ -78,22 +78,22 @@ public class PlayerColour2 : MonoBehaviour
         }
         // Runs every frame after the yellow check; once the ball is magenta and no magenta pick-up is
         // left it moves the ball to cyan and clears the swatch.
-        if (rend.material.color == new Color(1f, 0f, 1f, 1f) && p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color(1f, 0f, 1f, 1f) &&
-              p2.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color(1f, 0f, 1f, 1f) &&
-              p3.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color(1f, 0f, 1f, 1f) &&
-              p4.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color(1f, 0f, 1f, 1f) &&
-              p5.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color(1f, 0f, 1f, 1f) &&
-              p6.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color(1f, 0f, 1f, 1f) &&
-              p7.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color(1f, 0f, 1f, 1f) &&
-              p8.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color(1f, 0f, 1f, 1f) &&
-              p9.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color(1f, 0f, 1f, 1f) &&
-              p10.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color(1f, 0f, 1f, 1f) &&
-              p11.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color(1f, 0f, 1f, 1f) &&
-              p12.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color(1f, 0f, 1f, 1f) &&
-              p13.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color(1f, 0f, 1f, 1f) &&
-              p14.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color(1f, 0f, 1f, 1f) &&
-              p15.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color(1f, 0f, 1f, 1f) &&
-              p16.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != new Color(1f, 0f, 1f, 1f))
+        if (rend.material.color == Color.magenta && p1.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.magenta &&
+              p2.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.magenta &&
+              p3.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.magenta &&
+              p4.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.magenta &&
+              p5.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.magenta &&
+              p6.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.magenta &&
+              p7.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.magenta &&
+              p8.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.magenta &&
+              p9.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.magenta &&
+              p10.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.magenta &&
+              p11.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.magenta &&
+              p12.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.magenta &&
+              p13.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.magenta &&
+              p14.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.magenta &&
+              p15.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.magenta &&
+              p16.gameObject.GetComponent<Renderer>().material.GetColor("_Color") != Color.magenta)
         {
             rend.material.color = Color.cyan;
             img.color = Color.clear;
