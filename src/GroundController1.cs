@@ -14,12 +14,12 @@ public class GroundController1 : MonoBehaviour {
 	public Button ground9;
 	public Button ground10;
 
-	private int GroundPassed;
+	private int levelPassed;
 
 	// Use this for initialization
 	void Start () {
 		// plyaerから読み取る(PlayerPreafから値を取得している)
-		GroundPassed = PlayerPrefs.GetInt ("saveLevel");
+		levelPassed = PlayerPrefs.GetInt ("saveLevel");
 
 		// ボタンを押せないようにしている
 		ground2.interactable = false;
@@ -33,7 +33,7 @@ public class GroundController1 : MonoBehaviour {
 		ground10.interactable = false;
 
 		// switchを使って特定の数値でボタンを押せるように設定
-		for (int i = 1; i < GroundPassed; i++) {
+		for (int i = 1; i < levelPassed; i++) {
 			switch (i) {
 			case 5:
 				ground2.interactable = true;

@@ -3,7 +3,7 @@ using UnityEngine;
 public class MouseMove : MonoBehaviour {
 
     Rigidbody rb;
-    bool flag;
+    bool moving;
     Vector3 endPoint;
     float yAxis;
 
@@ -32,7 +32,7 @@ public class MouseMove : MonoBehaviour {
                 if (Physics.Raycast(ray, out hit))
                 {
                     //if there is a hit then set a bool to use movement techniques later
-                    flag = true;
+                    moving = true;
                     endPoint = hit.point;
                     //resetting endpoint to flat floor position
                     endPoint.y = yAxis;
@@ -43,7 +43,7 @@ public class MouseMove : MonoBehaviour {
 
             //If you want the object to move then use a vector3.lerp to smoothly move the object to the 
             //end point, as long as the value is not approximately equal 
-            if (flag)
+            if (moving)
                 if (!Mathf.Approximately(Vector3.Distance(this.gameObject.transform.position, endPoint), 0f)) { 
                     // The lerp factor is 1/(5 × distance). At distance 2 it moves 10% of the way.
                     // At distance 0.2 or less the factor is 1 or more, and Lerp clamps it and
@@ -56,10 +56,10 @@ public class MouseMove : MonoBehaviour {
 
 
             // Arrival is judged by the distance to the end point.
-            if (flag)
+            if (moving)
                 if (Mathf.Approximately(Vector3.Distance(this.gameObject.transform.position, endPoint), 0f))
                 {               
-                    flag = false;
+                    moving = false;
                     Debug.Log("I am here");
                 }
         }

@@ -7,7 +7,7 @@ using UnityEngine;
 public class MouseMove2 : MonoBehaviour
 {
     private Rigidbody rb;
-	private bool flag = false;//flag the touch on screen
+	private bool moving = false;//set by a touch on screen, cleared on arrival
 	private Vector3 endPoint;//pick up point from screen
 	private float yAxis;
     // Start is called before the first frame update
@@ -30,7 +30,7 @@ public class MouseMove2 : MonoBehaviour
                     Ray ray = Camera.main.ScreenPointToRay(screenPoint);
                     if (Physics.Raycast(ray, out hit))
                     {
-                        flag = true;
+                        moving = true;
                         endPoint = hit.point;
 						// The height is reset to the starting y so the object slides along the
 						// floor rather than to the hit surface point.
@@ -38,7 +38,7 @@ public class MouseMove2 : MonoBehaviour
 						Debug.Log(endPoint);
                     }
                 }
-                if(flag == true){
+                if(moving == true){
 					// Arrival is judged by the distance to the target.
 					if(!Mathf.Approximately(Vector3.Distance(gameObject.transform.position, endPoint), 0f)){
                     // The step fraction is 1/(5×distance): at 10 units away it moves 2%, at 0.2
@@ -47,9 +47,9 @@ public class MouseMove2 : MonoBehaviour
                     return;
 					}
                 }
-                if(flag == true){
+                if(moving == true){
                    if(Mathf.Approximately(Vector3.Distance(gameObject.transform.position, endPoint), 0f)){	
-						flag = false;
+						moving = false;
 						Debug.Log("I am here");
                     }
 				}
