@@ -68,7 +68,7 @@ public class PlayerController11 : MonoBehaviour
 				myplayer.gameObject.SetActive (false);
 				currentSceneIndex = SceneManager.GetActiveScene ().buildIndex;
 				instantiate(effectA,myplayer.transform.position);
-				Invoke("ShowMenu", 2);//go to menu/sOu/adS
+				Invoke("ShowMenu", 2);//go to menu/ads
 			}
 		}
 
