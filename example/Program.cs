@@ -27,10 +27,10 @@ StartRun();
 GameObject player = GameObject.Find("Player");
 while (Scene() == "Level1")
 {
-    Color ball = player.GetComponent<Renderer>().material.color;
+    Color ball = Scenes.Colour(player);
     GameObject pickUp = Scenes.PickUps().First(p => Scenes.Colour(p) == ball);
     Scenes.Touch(pickUp);
-    Console.WriteLine($"  ball {ball} takes {pickUp.name}: {Find<Text>("CountText").text}");
+    Console.WriteLine($"  ball {ball} takes {pickUp.name}: {Scenes.Find<Text>("CountText").text}");
     Engine.Frame();
 }
 Console.WriteLine($"{Scene()} loaded, saved level {PlayerPrefs.GetInt("saveLevel")}, ads shown {Advertisement.shows}");
@@ -45,14 +45,12 @@ Die();
 
 static string Scene() => SceneManager.GetActiveScene().name;
 
-static T Find<T>(string name) => GameObject.Find(name).GetComponent<T>();
-
 static void StartRun()
 {
     Scenes.Click("StartButton");
     Engine.Frame();
     Console.WriteLine($"Start: button hidden {GameObject.Find("StartButton") == null}, speed {StartScript.Speed}, " +
-        $"ball {Scenes.Colour(GameObject.Find("Player"))}, next {Find<Image>("Img").color}");
+        $"ball {Scenes.Colour(GameObject.Find("Player"))}, next {Scenes.Find<Image>("Img").color}");
 }
 
 static void Die()

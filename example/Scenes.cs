@@ -131,6 +131,8 @@ public static class Scenes
     public static GameObject[] PickUps() => Enumerable.Range(0, 16)
         .Select(i => GameObject.Find(i == 0 ? "PickUp" : "PickUp" + i)).Where(p => p != null).ToArray();
 
+    public static T Find<T>(string name) => GameObject.Find(name).GetComponent<T>();
+
     public static Color Colour(GameObject o) => o.GetComponent<Renderer>().material.color;
 
     /// <summary>What physics sends when the ball touches the pickup: OnTriggerEnter with its collider.</summary>

@@ -18,7 +18,7 @@ public class ColourTests : GameTest
             Assert.All(pickUps, p => Assert.Contains(Scenes.Colour(p), palette));
             Assert.All(pickUps, p => Assert.NotEqual(Quaternion.identity, p.transform.rotation));
             GameObject player = GameObject.Find("Player");
-            Image swatch = Find<Image>("Img");
+            Image swatch = Scenes.Find<Image>("Img");
             Assert.Equal((level, palette[0]), (level, Scenes.Colour(player)));
             Assert.Equal((level, Shown(palette[1])), (level, swatch.color));
 

@@ -17,6 +17,4 @@ public abstract class GameTest
         GroundManager1.GroundNumber = 0;
         Scenes.Register();
     }
-
-    protected static T Find<T>(string name) => GameObject.Find(name).GetComponent<T>();
 }

@@ -25,7 +25,7 @@ public class LevelTests : GameTest
             Input.SetAxis("Horizontal", 1f);
             Input.SetAxis("Vertical", -1f);
             Engine.Frame();
-            Vector3 force = Find<Rigidbody>("Player").appliedForce;
+            Vector3 force = Scenes.Find<Rigidbody>("Player").appliedForce;
             Assert.Equal((10f, 0f, -10f), (force.x, force.y, force.z));
         }
     }
@@ -36,7 +36,7 @@ public class LevelTests : GameTest
         Scenes.Load("Level1");
         Input.acceleration = new Vector3(0.5f, -0.25f, 1f);
         Engine.Frame();
-        Vector3 force = Find<Rigidbody>("Player").appliedForce;
+        Vector3 force = Scenes.Find<Rigidbody>("Player").appliedForce;
         Assert.Equal((5f, -2.5f, 10f), (force.x, force.y, force.z));
     }
 
@@ -116,7 +116,7 @@ public class LevelTests : GameTest
         GameObject player = GameObject.Find("Player");
         GameObject first = Scenes.PickUps().First(p => Scenes.Colour(p) == Scenes.Colour(player));
         Scenes.Touch(first);
-        Assert.Equal("Count: 1", Find<UnityEngine.UI.Text>("CountText").text);
+        Assert.Equal("Count: 1", Scenes.Find<UnityEngine.UI.Text>("CountText").text);
         Assert.False(first.activeSelf);
         Assert.Equal(Color.white, Scenes.Colour(first));
 

@@ -10,7 +10,7 @@ public class MenuTests : GameTest
     public void LevelShopAndBackSlideTheMenuATenthOfTheWayEachFrame()
     {
         Scenes.Load("Menu");
-        RectTransform container = Find<RectTransform>("MenuContainer");
+        RectTransform container = Scenes.Find<RectTransform>("MenuContainer");
 
         Scenes.Click("LevelButton");
         Engine.Frame();
@@ -55,7 +55,7 @@ public class MenuTests : GameTest
         PlayerPrefs.SetInt("saveLevel", 4);
         Scenes.Load("Menu");
         for (int n = 2; n <= Scenes.Levels; n++)
-            Assert.Equal(n <= 4, Find<Button>("Level" + n + "Button").interactable);
+            Assert.Equal(n <= 4, Scenes.Find<Button>("Level" + n + "Button").interactable);
 
         Scenes.Click("Level5Button");
         Engine.Frame();
@@ -80,7 +80,7 @@ public class MenuTests : GameTest
 
     static bool[] GroundButtonsOpen()
     {
-        var grounds = Find<GroundController1>("GroundController1");
+        var grounds = Scenes.Find<GroundController1>("GroundController1");
         return new[] { grounds.ground2, grounds.ground3, grounds.ground4, grounds.ground5, grounds.ground6,
             grounds.ground7, grounds.ground8, grounds.ground9, grounds.ground10 }.Select(b => b.interactable).ToArray();
     }
@@ -90,8 +90,8 @@ public class MenuTests : GameTest
     {
         PlayerPrefs.SetInt("saveLevel", 16);
         Scenes.Load("Menu");
-        Texture[] textures = Find<GroundActive>("Ground").textures;
-        Renderer preview = Find<Renderer>("Ground");
+        Texture[] textures = Scenes.Find<GroundActive>("Ground").textures;
+        Renderer preview = Scenes.Find<Renderer>("Ground");
         Assert.Same(textures[0], preview.material.mainTexture);
 
         Scenes.Click("Ground4Button");
@@ -104,19 +104,19 @@ public class MenuTests : GameTest
     public void TheLowestToggleOnPicksTheGroundThatTheNextLevelShows()
     {
         Scenes.Load("Menu");
-        Find<Toggle>("Toggle3").isOn = true;
-        Find<Toggle>("Toggle7").isOn = true;
+        Scenes.Find<Toggle>("Toggle3").isOn = true;
+        Scenes.Find<Toggle>("Toggle7").isOn = true;
         Assert.Equal(3, GroundManager.GroundNumber);
-        Assert.True(Find<Toggle>("Toggle3").isOn);
-        Assert.False(Find<Toggle>("Toggle7").isOn);
-        Find<Toggle>("Toggle3").isOn = false;
+        Assert.True(Scenes.Find<Toggle>("Toggle3").isOn);
+        Assert.False(Scenes.Find<Toggle>("Toggle7").isOn);
+        Scenes.Find<Toggle>("Toggle3").isOn = false;
         Assert.Equal(3, GroundManager.GroundNumber);
 
         Scenes.Load("Level1");
-        Assert.Same(Find<GroundController>("Ground").textures[2], Find<Renderer>("Ground").material.mainTexture);
+        Assert.Same(Scenes.Find<GroundController>("Ground").textures[2], Scenes.Find<Renderer>("Ground").material.mainTexture);
 
         GroundManager.GroundNumber = 25;
         Scenes.Load("Level2");
-        Assert.Same(Find<GroundController>("Ground").textures[0], Find<Renderer>("Ground").material.mainTexture);
+        Assert.Same(Scenes.Find<GroundController>("Ground").textures[0], Scenes.Find<Renderer>("Ground").material.mainTexture);
     }
 }
